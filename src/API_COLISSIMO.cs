@@ -5,7 +5,7 @@ using System.Text;
 using RestSharp;
 using System.IO;
 using System.Net;
-using FendatraLib;
+using SoltiLib;
 using System.Diagnostics;
 using System.Windows.Forms;
 
@@ -165,7 +165,7 @@ namespace SHIPPING_LABEL_PRO
         public static string GenerateLabel(CInfoCOLISSIMO info)
         {
             string numeroSuivi = "";
-            string url = "https://ws.colissimo.fr/sls-ws/SlsServiceWSRest/2.0/generateLabel"; // URL de l'API Colissimo
+            string url = CConfig.m_COLISSIMO_SERVICE_URL + "/generateLabel"; // URL de l'API Colissimo
             string jsonData =GetRequestJson(info);
             // The file is first written under a fixed temporary name, because the tracking number
             // that names the final file is only known after the reply is parsed. The
@@ -235,7 +235,7 @@ namespace SHIPPING_LABEL_PRO
                     // Printing goes through the application registered for PDF files. The process
                     // is started and not awaited.
                     proc.StartInfo = new ProcessStartInfo { CreateNoWindow = true, Verb = "print", FileName = fileName }; //Source path is the path of the file and print is the verb for the process start info
-                    proc.Start();
+                    Tools.ShellExecute(proc);
                 }
             }
             return numeroSuivi;
@@ -380,7 +380,7 @@ namespace SHIPPING_LABEL_PRO
         public static string GenerateLabelDordaLio(string ref_commande)
         {
             string numeroSuivi = "";
-            string url = "https://ws.colissimo.fr/sls-ws/SlsServiceWSRest/2.0/generateLabel"; // URL de l'API Colissimo
+            string url = CConfig.m_COLISSIMO_SERVICE_URL + "/generateLabel"; // URL de l'API Colissimo
             string jsonData = GetRequestJsonDordaLio(ref_commande);
             String fileName = Environment.CurrentDirectory + "\\COLISSIMO_LABEL\\" + ref_commande + ".pdf";
             if (jsonData == null) { return null; }
@@ -428,7 +428,7 @@ namespace SHIPPING_LABEL_PRO
                     }
                     Process proc = new Process();
                     proc.StartInfo = new ProcessStartInfo { CreateNoWindow = true, Verb = "print", FileName = fileName }; //Source path is the path of the file and print is the verb for the process start info
-                    proc.Start();
+                    Tools.ShellExecute(proc);
                 }
 
             }
@@ -442,7 +442,7 @@ namespace SHIPPING_LABEL_PRO
         /// </summary>
         public static void GenerateBordereau(string contractNumber, string password, List<string> lstNumColis ,string date)
         {
-            string url = "https://ws.colissimo.fr/sls-ws/SlsServiceWSRest/2.0/generateBordereauByParcelsNumbers"; // URL de l'API Colissimo
+            string url = CConfig.m_COLISSIMO_SERVICE_URL + "/generateBordereauByParcelsNumbers"; // URL de l'API Colissimo
             string jsonData = GetRequestJsonBordereau(contractNumber,password,lstNumColis);
             String fileName = Environment.CurrentDirectory + "\\DOC\\BORDEREAU_COLISSIMO_" + date + ".pdf";
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);

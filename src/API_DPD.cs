@@ -1,7 +1,8 @@
 using System;
 using System.Collections.Generic;
 using SHIPPING_LABEL_PRO.DPD_PRIVENO_SOFTWARE;
-using FendatraLib;
+using SoltiLib;
+using SoltiDoc;
 using System.Windows.Forms;
 using GsmLib;
 using System.Runtime.InteropServices;
@@ -22,8 +23,8 @@ namespace SHIPPING_LABEL_PRO
         /// </summary>
         public static string m_DpdLabelFolder = (Environment.CurrentDirectory + "\\DPD_LABEL");
         /// <summary>
-        /// Filled by GetShippingForDpd and read by GenerateExcelBordereauDPD. The shown code only
-        /// adds entries, so repeated calls accumulate shipments from earlier calls.
+        /// Filled by GetShippingForDpd and read by GenerateExcelBordereauDPD, which empties it once
+        /// the slip is written.
         /// </summary>
         public static List<CInfoBordereauDPD> m_LstBordereauDPD = new List<CInfoBordereauDPD>();
 
@@ -95,7 +96,7 @@ namespace SHIPPING_LABEL_PRO
                     // Every label of the call uses the same file name, so with several labels each
                     // one overwrites the previous PNG.
                     string fileName = m_DpdLabelFolder + "\\" + trackingNumber + ".png"; // On définit le nom du fichier de l'image
-                    image.Save(fileName, System.Drawing.Imaging.ImageFormat.Png); // On enregistre l'image dans un fichier
+                    image.Save(fileName.Replace('\\', Path.DirectorySeparatorChar), System.Drawing.Imaging.ImageFormat.Png); // On enregistre l'image dans un fichier
                     PrintDocument docToPrint = new PrintDocument();
                     docToPrint.PrinterSettings.PrinterName = info.IMPRIMANTE; // On utilise l'imprimante configurée
                     docToPrint.PrintPage += (sender, e) =>
@@ -203,7 +204,7 @@ namespace SHIPPING_LABEL_PRO
                         MemoryStream stream = new MemoryStream(label.label); // On récupère le contenu de l'étiquette
                         System.Drawing.Image image = System.Drawing.Image.FromStream(stream); // On la charge dans une image
                         string fileName =Environment.CurrentDirectory + "\\DPD_LABEL\\" + ref_commande + ".png"; // On définit le nom du fichier de l'image
-                        image.Save(fileName, System.Drawing.Imaging.ImageFormat.Png); // On enregistre l'image dans un fichier
+                        image.Save(fileName.Replace('\\', Path.DirectorySeparatorChar), System.Drawing.Imaging.ImageFormat.Png); // On enregistre l'image dans un fichier
                         PrintDocument docToPrint = new PrintDocument();
                         // No printer name is set, so this prints on the system default printer.
                         docToPrint.PrintPage += (sender, e) =>
@@ -302,6 +303,7 @@ namespace SHIPPING_LABEL_PRO
                 row++;
             }
             excel.CloseExcelDocument(false);
+            m_LstBordereauDPD.Clear();
             Tools.Launcher(excel.m_FileName, true);
         }
 

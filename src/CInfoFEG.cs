@@ -172,7 +172,7 @@ namespace SHIPPING_LABEL_PRO
 
                 Envoi m_Envoi = new Envoi(m_Destinataire, m_Expediteur, info.REFERENCE, today, m_UmgPalette,  info.DESTINATAIRE_MAIL, info.DESTINATAIRE_PHONE, info.CODE_AGENCE, 
                                             info.CODE_CLIENT, info.CODE_PRODUIT, Tools.ConvToDouble (info.WEIGHT));
-                Label label = new Label(m_Envoi);
+                Etiquette label = new Etiquette(m_Envoi);
                 var data = ExecuteRequest(info, client, info.SERVICE_LIST, label);
 
                 if (data != null)
@@ -211,7 +211,7 @@ namespace SHIPPING_LABEL_PRO
                         Verb = "print",
                         FileName = path
                     };
-                    process.Start();
+                    Tools.ShellExecute(process);
                 }
             }
 
@@ -299,13 +299,33 @@ public class RootObject
     public Contenu contenu { get; set; }
 }
 
+public class ListRetoursEnvoi
+{
+    public int index { get; set; }
+    public string noRecepisse { get; set; }
+    public string noSuivi { get; set; }
+    public object msgErreurEnregistrement { get; set; }
+    public DocEtiquette docEtiquette { get; set; }
+    public List<ListRetoursUM> listRetoursUM { get; set; }
+}
+
+public class Contenu
+{
+    public List<ListRetoursEnvoi> listRetoursEnvois { get; set; }
+}
+
+public class ContenuValidation
+{
+    public DocBordereau docBordereau { get; set; }
+}
+
 
 
 #endregion
 #region Objet Envoi 
 
 
-    public class Label
+    public class Etiquette
 {
      /// <summary>
      /// Fixed label print options sent with every request; the values are the service's codes.
@@ -319,7 +339,7 @@ public class RootObject
     /// </summary>
     public List<Envoi> listEnvois = new List<Envoi> ();
 
-    public Label (Envoi envoi)
+    public Etiquette (Envoi envoi)
     {
         listEnvois.Add(envoi);
     }

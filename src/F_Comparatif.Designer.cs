@@ -199,6 +199,7 @@ namespace SHIPPING_LABEL_PRO
             | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Right)));
             this.buttonFind.TabIndex = 146;
             this.buttonFind.Values.Text = "Trouvez le meilleur";
+            this.buttonFind.Click += new System.EventHandler(this.buttonFind_Click);
             // 
             // buttonUpdateDPD
             // 

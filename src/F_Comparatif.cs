@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using SoltiLib;
 using SoltiDoc;
-using SoltiSQL;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json; // ceci permet d'utiliser les fonctions de manipulation json
 using RestSharp;
@@ -51,7 +50,14 @@ namespace SHIPPING_LABEL_PRO
             conseil += "Colonne B : Tarif";
 
             MessageBox.Show(conseil);
+            ImportPrices("COLISSIMO");
+        }
 
+        /// <summary>
+        /// Replaces the carrier's rows with those of a rate file the user picks.
+        /// </summary>
+        private void ImportPrices(string transporteur)
+        {
             OpenFileDialog op = new OpenFileDialog();
             op.ShowDialog();
             string filename = op.FileName;
@@ -90,7 +96,7 @@ namespace SHIPPING_LABEL_PRO
                 for (int i = 1; i <= 95; i++)
                 {
                     CComparatif C = new CComparatif();
-                    C.transporteur = "COLISSIMO";
+                    C.transporteur = transporteur;
                     C.poids = Tools.ConvToDecimal3(poids);
                     C.departement = i;
                     C.tarif = Tools.ConvToDecimal3(tarif);
@@ -104,10 +110,9 @@ namespace SHIPPING_LABEL_PRO
 
             m_GSM.Open();
 
-            // Every COLISSIMO row is deleted before the insert, so the table ends up holding only
-            // the rows of the last imported file.
-            req = "DELETE FROM t_comparatif WHERE transporteur = 'COLISSIMO'";
-            m_GSM.NonQuery(req);
+            // Every row of the carrier is deleted before the insert, so the table ends up holding
+            // only its rows of the last imported file.
+            m_GSM.NonQuery("DELETE FROM t_comparatif WHERE transporteur = @p0", transporteur);
 
             if (liste.Count > 0)
             {
@@ -151,6 +156,7 @@ namespace SHIPPING_LABEL_PRO
             conseil += "Colonne B : Tarif";
 
             MessageBox.Show(conseil);
+            ImportPrices("DPD");
         }
 
         private void buttonUpdateColissimo_Click(object sender, EventArgs e)
@@ -222,6 +228,18 @@ namespace SHIPPING_LABEL_PRO
 
         private void buttonUpdateDPD_Click(object sender, EventArgs e)
         {
+            UpdateDPD();
+        }
+
+        /// <summary>
+        /// The rows of the chosen department and weight, cheapest first.
+        /// </summary>
+        private void buttonFind_Click(object sender, EventArgs e)
+        {
+            DataTable dtable = new DataTable();
+            m_GSM.LoadTable2("SELECT * FROM t_comparatif WHERE departement = @p0 AND poids = @p1 ORDER BY tarif", dtable,
+                Tools.ConvToInt(comboBoxDepartement.Text), Tools.ConvToDecimal3(comboBoxPoids.Text));
+            DGV_Comparatif.DataSource = dtable;
         }
     }
 

@@ -1,7 +1,6 @@
 using ComponentFactory.Krypton.Toolkit;
 using GsmLib;
 using Newtonsoft.Json;
-using OWSSDK;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -46,7 +45,7 @@ namespace SHIPPING_LABEL_PRO
 
 
             // With no connection string, the form opens but m_GSM is never configured.
-            string connStr = FendatraLib.CConfig.m_SPECIFIC_BELNOLIA_CONNECTION;
+            string connStr = SoltiLib.CConfig.m_SPECIFIC_BELNOLIA_CONNECTION;
             if (connStr == "")
             {
                 System.Windows.Forms.MessageBox.Show("La connessione non è stata inizializzata");
@@ -61,8 +60,8 @@ namespace SHIPPING_LABEL_PRO
 
                 textBoxRefCommande.Focus();
 
-                FendatraLib.CConfig.Option = FendatraLib.FENDATRA_METHOD_SHIPPING_LABEL.BELNOLIA_METHOD;
-                FendatraLib.CConfig.Maxi = 1;
+                SoltiLib.CConfig.Option = SoltiLib.FENDATRA_METHOD_SHIPPING_LABEL.BELNOLIA_METHOD;
+                SoltiLib.CConfig.Maxi = 1;
             }
         }
    
@@ -86,7 +85,7 @@ namespace SHIPPING_LABEL_PRO
                 object ret = m_GSM.GetValue(query);
                 if (ret != null)
                 {
-                    FendatraLib.Tools.Launcher(ret.ToString());
+                    SoltiLib.Tools.Launcher(ret.ToString());
                 }
                 m_GSM.Close();
             }
@@ -163,9 +162,9 @@ namespace SHIPPING_LABEL_PRO
                             // In a grouped order the same item can appear in several orders, so
                             // its quantities are added together instead of stored twice.
                             if (refAndQteOriginal.ContainsKey(lastStr))
-                                refAndQteOriginal[lastStr] += FendatraLib.Tools.ConvToInt(obj);
+                                refAndQteOriginal[lastStr] += SoltiLib.Tools.ConvToInt(obj);
                             else
-                                refAndQteOriginal.Add(lastStr, FendatraLib.Tools.ConvToInt(obj));
+                                refAndQteOriginal.Add(lastStr, SoltiLib.Tools.ConvToInt(obj));
                             loop = 0;
                             break;
                     }
@@ -217,7 +216,7 @@ namespace SHIPPING_LABEL_PRO
                                     // The component quantity is the kit quantity times the per-kit
                                     // count. For example, 2 kits that each hold 3 of a part give
                                     // 6.
-                                    int qteComp = qteProd * FendatraLib.Tools.ConvToInt(obj);
+                                    int qteComp = qteProd * SoltiLib.Tools.ConvToInt(obj);
                                     newRefAndQte.Add(lastStr, qteComp);
                                     loop = 0;
                                     break;
@@ -324,7 +323,7 @@ namespace SHIPPING_LABEL_PRO
                 string prevPrint = this.LabelAlreadyPrint(m_GSM, m_RefInProgress);
                 if (prevPrint != "")
                 {
-                    if (FendatraLib.Local.MyQuestion(this, "Questa etichetta è già stata generata il giorno " + prevPrint + ", sei sicuro di volerlo fare di nuovo?", false))
+                    if (SoltiLib.Local.MyQuestion(this, "Questa etichetta è già stata generata il giorno " + prevPrint + ", sei sicuro di volerlo fare di nuovo?", false))
                     {
                         string oldRef = this.ChangeRefInProgressFor2Expedition();
 
@@ -342,13 +341,13 @@ namespace SHIPPING_LABEL_PRO
                         }
                         if (rbLabelFRANCE_EXPRESS.Checked == true)
                         {
-                            track = this.FRANCE_EXPRESS_LABEL(this.checkBoxPalette.Checked, FendatraLib.Tools.ConvToInt(this.labelQtyLabel.Text), oldRef);
+                            track = this.FRANCE_EXPRESS_LABEL(this.checkBoxPalette.Checked, SoltiLib.Tools.ConvToInt(this.labelQtyLabel.Text), oldRef);
                             if (track != "")
                                 dicoTrack.Add("FRANCE_EXPRESS", track);
                         }
                         if (rbLabelGEODIS.Checked == true)
                         {
-                            track = this.GEODIS_LABEL(this.checkBoxPalette.Checked, FendatraLib.Tools.ConvToInt(this.labelQtyLabel.Text), this.checkBoxCaisse.Checked, oldRef);
+                            track = this.GEODIS_LABEL(this.checkBoxPalette.Checked, SoltiLib.Tools.ConvToInt(this.labelQtyLabel.Text), this.checkBoxCaisse.Checked, oldRef);
                             if (track != "")
                                 dicoTrack.Add("GEODIS", track);
                         }
@@ -373,13 +372,13 @@ namespace SHIPPING_LABEL_PRO
                     }
                     if (rbLabelFRANCE_EXPRESS.Checked == true)
                     {
-                        track = this.FRANCE_EXPRESS_LABEL(this.checkBoxPalette.Checked, FendatraLib.Tools.ConvToInt(this.labelQtyLabel.Text), oldRef);
+                        track = this.FRANCE_EXPRESS_LABEL(this.checkBoxPalette.Checked, SoltiLib.Tools.ConvToInt(this.labelQtyLabel.Text), oldRef);
                         if (track != "")
                             dicoTrack.Add("FRANCE_EXPRESS", track);
                     }
                     if (rbLabelGEODIS.Checked == true)
                     {
-                        track = this.GEODIS_LABEL(this.checkBoxPalette.Checked, FendatraLib.Tools.ConvToInt(this.labelQtyLabel.Text), this.checkBoxCaisse.Checked, oldRef);
+                        track = this.GEODIS_LABEL(this.checkBoxPalette.Checked, SoltiLib.Tools.ConvToInt(this.labelQtyLabel.Text), this.checkBoxCaisse.Checked, oldRef);
                         if (track != "")
                             dicoTrack.Add("GEODIS", track);
                     }
@@ -428,7 +427,7 @@ namespace SHIPPING_LABEL_PRO
             string track = API_FEG.GenerateLabel(Specific.ConvertCInfoLabelInCInfoFEG(label, m_RefInProgress), palette, nbEtiquette, Specific.GetDateForFEG(m_GSM, "FRANCE_EXPRESS"));
             if (track != "")
             {
-                API_OXATIS.UpdateProgressStateExpedieFranceExpress(FendatraLib.Tools.ConvToInt(m_RefInProgress), track);
+                API_OXATIS.UpdateProgressStateExpedieFranceExpress(SoltiLib.Tools.ConvToInt(m_RefInProgress), track);
                 // The reference is restored only when a tracking number came back. On failure it
                 // stays in its stripped form.
                 m_RefInProgress = this.textBoxRefCommande.Text;
@@ -457,7 +456,7 @@ namespace SHIPPING_LABEL_PRO
                 track = API_FEG.GenerateLabel(Specific.ConvertCInfoLabelInCInfoFEG(label, m_RefInProgress), palette, nbEtiquette, Specific.GetDateForFEG(m_GSM, "GEODIS"));
             if (track != "")
             {
-                API_OXATIS.UpdateProgressStateExpedieGeodis(FendatraLib.Tools.ConvToInt(m_RefInProgress), track);
+                API_OXATIS.UpdateProgressStateExpedieGeodis(SoltiLib.Tools.ConvToInt(m_RefInProgress), track);
                 m_RefInProgress = this.textBoxRefCommande.Text;
                 if (oldRef != null)
                     m_RefInProgress = oldRef;
@@ -476,7 +475,7 @@ namespace SHIPPING_LABEL_PRO
             {
                 string date = Specific.GetDateForFEG(m_GSM, "COLISSIMO");
 
-                API_OXATIS.UpdateProgressStateExpedieColissimo(FendatraLib.Tools.ConvToInt(m_RefInProgress), track);
+                API_OXATIS.UpdateProgressStateExpedieColissimo(SoltiLib.Tools.ConvToInt(m_RefInProgress), track);
                 m_RefInProgress = this.textBoxRefCommande.Text;
                 if (oldRef != null)
                     m_RefInProgress = oldRef;
@@ -488,7 +487,7 @@ namespace SHIPPING_LABEL_PRO
         {
             string track = API_DPD.GenerateLabelDordaLio(m_RefInProgress);
             // No success test is made here. The status update and the restore always run.
-            API_OXATIS.UpdateProgressStateExpedieDPD(FendatraLib.Tools.ConvToInt(m_RefInProgress), track);
+            API_OXATIS.UpdateProgressStateExpedieDPD(SoltiLib.Tools.ConvToInt(m_RefInProgress), track);
             m_RefInProgress = this.textBoxRefCommande.Text;
             if (oldRef != null)
                 m_RefInProgress = oldRef;
@@ -637,7 +636,7 @@ namespace SHIPPING_LABEL_PRO
             CProduct product = null;
             if (retrrr!=null )
             {
-                product = m_GSM.GetProductById(FendatraLib.Tools.ConvToInt(retrrr));
+                product = m_GSM.GetProductById(SoltiLib.Tools.ConvToInt(retrrr));
                 
                 if ((ret == null || ret.ToString() == "") || (ret.ToString().Contains("STOCK")))
                 {
@@ -864,14 +863,14 @@ namespace SHIPPING_LABEL_PRO
 
         private void buttonAddQtyLabel_Click(object sender, EventArgs e)
         {
-            int i = FendatraLib.Tools.ConvToInt(labelQtyLabel.Text);
+            int i = SoltiLib.Tools.ConvToInt(labelQtyLabel.Text);
             i += 1;
             labelQtyLabel.Text = i.ToString();
         }
 
         private void buttonRemoveQtyLabel_Click(object sender, EventArgs e)
         {
-            int i = FendatraLib.Tools.ConvToInt(labelQtyLabel.Text);
+            int i = SoltiLib.Tools.ConvToInt(labelQtyLabel.Text);
             i -= 1;
 
             // The label count never goes below 1.
@@ -882,7 +881,7 @@ namespace SHIPPING_LABEL_PRO
 
         private void buttonUnknowBarcode_Click(object sender, EventArgs e)
         {
-            FendatraLib.Tools.Launcher(System.Environment.CurrentDirectory + "//BARCODE.txt");
+            SoltiLib.Tools.Launcher(System.Environment.CurrentDirectory + "//BARCODE.txt");
         }
 
         private void buttonManual_Click(object sender, EventArgs e)
@@ -925,9 +924,9 @@ namespace SHIPPING_LABEL_PRO
                     case 1:
                         this.DICT_WITH_CONTENT.Remove(test[0]);
                         if (DICT_TO_OUT.ContainsKey(test[0]))
-                        DICT_TO_OUT[test[0]] += FendatraLib.Tools.ConvToInt(test[1]);
+                        DICT_TO_OUT[test[0]] += SoltiLib.Tools.ConvToInt(test[1]);
                         else
-                        DICT_TO_OUT.Add(test[0], FendatraLib.Tools.ConvToInt(test[1]));
+                        DICT_TO_OUT.Add(test[0], SoltiLib.Tools.ConvToInt(test[1]));
 
                         this.DisplayArticle(this.DICT_WITH_CONTENT);
                         this.DisplayArticleScanned();
@@ -940,7 +939,7 @@ namespace SHIPPING_LABEL_PRO
 
                         q.ShowDialog();
                         int qtyToOut = q.m_Qty;
-                        int qtyRem = FendatraLib.Tools.ConvToInt(test[1]);
+                        int qtyRem = SoltiLib.Tools.ConvToInt(test[1]);
                         // An edited quantity takes effect only when it is below the remaining
                         // quantity. The line is then removed completely, and only the entered
                         // amount is counted as scanned.
@@ -981,7 +980,7 @@ namespace SHIPPING_LABEL_PRO
     
         private void buttonFinish_Click(object sender, EventArgs e)
         {
-            if (FendatraLib.Local.MyQuestion(this, "È sicuro di voler vendere l'ordine?", false))
+            if (SoltiLib.Local.MyQuestion(this, "È sicuro di voler vendere l'ordine?", false))
             {
 
                 // The order can only be finished once at least one item has been scanned or

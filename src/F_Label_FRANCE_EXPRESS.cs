@@ -5,9 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 
 using ComponentFactory.Krypton.Toolkit;
-using FendatraLib;
-using FendatraSQL;
-using FendatraDoc;
+using SoltiLib;
+using SoltiDoc;
 using GsmLib;
 
 namespace SHIPPING_LABEL_PRO

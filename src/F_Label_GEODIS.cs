@@ -150,7 +150,7 @@ namespace SHIPPING_LABEL_PRO
                     // the reset clears comboBoxReference, which both calls read.
                     API_OXATIS.UpdateProgressStateExpedieGeodis(Tools.ConvToInt(this.comboBoxReference.Text), tr);
                     // GetDateForFEG is called again here rather than reused from the label call.
-                    Specific.FINISH_ORDER_OK(m_GSM, this.comboBoxReference.Text, tr, "GEODIS / SLP", Specific.GetDateForFEG(m_GSM, "GEODIS"), verifIfFinishOrder: true, fh: false);
+                    Specific.FINISH_ORDER_OK(m_GSM, this.comboBoxReference.Text, tr, "GEODIS / SLP", Specific.GetDateForFEG(m_GSM, "GEODIS"), archive: true, output: false);
                     ResetDestinataire();
                     this.comboBoxReference.Focus();
                 }

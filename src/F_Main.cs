@@ -12,6 +12,7 @@ namespace SHIPPING_LABEL_PRO
     public class F_Main : Form
     {
         public MenuStrip m_Menu = new MenuStrip();
+        public UC_Main m_Main = new UC_Main { Dock = DockStyle.Fill };
 
         public F_Main()
         {
@@ -21,6 +22,10 @@ namespace SHIPPING_LABEL_PRO
 
             Dictionary<string, Action> screens = new Dictionary<string, Action>
             {
+                { Global.m_DPD, () => ((TabControl)m_Main.Controls.Find("tabControl1", true)[0]).SelectedTab = (TabPage)m_Main.Controls.Find("tabPageDPD", true)[0] },
+                { Global.m_FRANCE_EXPRESS, () => new F_Label_FRANCE_EXPRESS().Show() },
+                { Global.m_GEODIS, () => new F_Label_GEODIS().Show() },
+                { Global.m_SPECIFIC_BELNOLIA, () => new F_DordaLio_Expedition().Show() },
             };
 
             ToolStripMenuItem transporteurs = new ToolStripMenuItem("Transporteurs");
@@ -32,7 +37,9 @@ namespace SHIPPING_LABEL_PRO
 
             m_Menu.Items.Add(transporteurs);
             m_Menu.Items.Add(modules);
+            m_Menu.Items.Add("Comparatif", null, (s, e) => new F_Comparatif().Show());
             MainMenuStrip = m_Menu;
+            Controls.Add(m_Main);
             Controls.Add(m_Menu);
         }
     }

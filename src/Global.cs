@@ -156,6 +156,14 @@ namespace SHIPPING_LABEL_PRO
         public const string m_GEODIS_PRINTER = "GEODIS_PRINTER";
 
         public static int m_FEG = 0;
+        /// <summary>
+        /// The values of m_FEG: which of the two carriers API_FEG works for.
+        /// </summary>
+        public static class m_ENUM_FEG
+        {
+            public const int FEG_FRANCE_EXPRESS = 0;
+            public const int FEG_GEODIS = 1;
+        }
 
         /// <summary>
         /// Rereads SLP.ini on every call. Module order is fixed, and the Belnolia entry always

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 
 using GsmLib;
-using FendatraLib;
-using FendatraSQL;
+using SoltiLib;
 using System.Windows.Forms;
 
-using SHIPPING_LABEL_PRO.API_EXPLORER;
-using SHIPPING_LABEL_PRO.API_SHIPPING_QUOTES.API_ROC_PREDISPATCH;
 using ComponentFactory.Krypton.Toolkit;
 
 namespace SHIPPING_LABEL_PRO

@@ -238,6 +238,9 @@ namespace SHIPPING_LABEL_PRO
             // when the reference is missing.
             if (!Local.MyQuestion(this, "Les informations sont-elles correctes ?", false)) return;
             CInfoDPD infoDpd = FillCInfoDPD();
+            DPD_TrackingNumber.Text = API_DPD.GenerateLabel(infoDpd);
+            string label = m_DpdLabelFolder + "\\" + DPD_TrackingNumber.Text + ".png";
+            if (DPD_TrackingNumber.Text != "" && File.Exists(label)) pictureBoxPreviewDPD.Image = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(label)));
         }
 
         /// <summary>
@@ -289,6 +292,7 @@ namespace SHIPPING_LABEL_PRO
 
             //Label Info
             infoDpd.POIDS = WEIGHT.Text;
+            infoDpd.IMPRIMANTE = comboBOxDefaultPrinter.Text;
 
             return infoDpd;
         }

@@ -82,10 +82,10 @@ namespace GsmLib
         /// The first column of the first row, or null when there is none, it is NULL or the query
         /// fails; showError then tells the user why it failed.
         /// </summary>
-        public object GetValue(string req, bool showError = false)
+        public object GetValue(string req, bool showError = false, params object[] values)
         {
             m_LastError = "";
-            object value = Run(req, cmd => cmd.ExecuteScalar(), null);
+            object value = Run(req, cmd => cmd.ExecuteScalar(), null, values);
             if (showError && m_LastError != "") Error();
             return value is DBNull ? null : value;
         }

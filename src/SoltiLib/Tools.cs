@@ -59,11 +59,23 @@ namespace SoltiLib
         /// </summary>
         public static void Launcher(string file, bool showError = false)
         {
-            try { Process.Start(file); }
+            try { ShellExecute(new Process { StartInfo = new ProcessStartInfo(file) }); }
             catch (Exception ex)
             {
                 if (showError) MessageBox.Show("Impossible d'ouvrir " + file + " : \r\n" + ex.Message);
             }
+        }
+
+        /// <summary>
+        /// Starts a process that names a file and a shell verb ("print", "open"). Mono's shell only
+        /// starts programs, so there the desktop's handler for the file's type is reached through
+        /// xdg-open.
+        /// </summary>
+        public static void ShellExecute(Process process)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                process.StartInfo = new ProcessStartInfo("xdg-open", "\"" + process.StartInfo.FileName.Replace('\\', '/') + "\"") { UseShellExecute = false, CreateNoWindow = true };
+            process.Start();
         }
     }
 }

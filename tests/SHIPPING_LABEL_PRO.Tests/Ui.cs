@@ -1,37 +1,69 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
+using SoltiLib;
 
 namespace SHIPPING_LABEL_PRO.Tests
 {
     /// <summary>
-    /// Runs the tests from the program's folder (its settings and templates) and works a screen's
-    /// controls by their names, as a user would.
+    /// Runs the tests from the program's folder (its settings, templates and label folders), with
+    /// the stand-in carrier services started, and works a screen's controls by their names, as a
+    /// user would.
     /// </summary>
     public static class Ui
     {
         public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
+        public static readonly string Services;
 
-        static Ui() { Environment.CurrentDirectory = Dir; }
+        static Ui()
+        {
+            Environment.CurrentDirectory = Dir;
+            string root = Dir;
+            while (!File.Exists(Path.Combine(root, "setup.sh"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
+            Services = Path.Combine(root, "stubs", "Services", "bin", "Release", "net48");
+            if (!Listening(18081))
+            {
+                Process p = Process.Start(new ProcessStartInfo("mono", "SLP_Services.exe") { WorkingDirectory = Services, UseShellExecute = false, RedirectStandardOutput = true });
+                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { p.Kill(); } catch { } };
+                for (int i = 0; i < 100 && !Listening(18081); i++) System.Threading.Thread.Sleep(100);
+            }
+            CConfig.Open("GSM.ini");
+            Global.LoadConfig();
+        }
+
+        static bool Listening(int port)
+        {
+            try { using (new TcpClient("127.0.0.1", port)) return true; }
+            catch (SocketException) { return false; }
+        }
 
         public static void Init() { }
 
         public static T Get<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
 
-        public static void Click(Control root, string name) => Get<Control>(root, name).GetType().GetMethod("PerformClick").Invoke(Get<Control>(root, name), null);
+        public static void Click(Control root, string name)
+        {
+            Control c = Get<Control>(root, name);
+            c.GetType().GetMethod("PerformClick").Invoke(c, null);
+        }
 
+        /// <summary>
+        /// Types the text into the field, then Enter when asked (the key a scanner ends with).
+        /// </summary>
         public static void Type(Control root, string name, string text, bool enter = false)
         {
             Control c = Get<Control>(root, name);
             c.Focus();
             c.Text = text;
-            if (enter) c.GetType().GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(c, new object[] { new KeyPressEventArgs('\r') });
+            if (enter) typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyPressEventArgs('\r') });
         }
 
         /// <summary>
-        /// Writes SLP.ini with these KEY=VALUE lines over the shipped one's.
+        /// Writes SLP.ini: the shipped one with these KEY=VALUE lines over it.
         /// </summary>
         public static void Slp(params string[] lines)
         {
@@ -39,5 +71,7 @@ namespace SHIPPING_LABEL_PRO.Tests
             File.WriteAllText(Path.Combine(Dir, "SLP.ini"), shipped + "\n" + string.Join("\n", lines) + "\n");
             Global.LoadConfig();
         }
+
+        public static string Label(string folder, string name) => Path.Combine(Dir, folder, name);
     }
 }

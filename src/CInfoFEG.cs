@@ -301,8 +301,6 @@ public class RootObject
 
 public class ListRetoursEnvoi
 {
-    public int index { get; set; }
-    public string noRecepisse { get; set; }
     public string noSuivi { get; set; }
     public object msgErreurEnregistrement { get; set; }
     public DocEtiquette docEtiquette { get; set; }

@@ -6,11 +6,16 @@
 set -e
 cd "$(dirname "$0")"
 need="mono-devel libmono-system-windows-forms4.0-cil libmono-system-servicemodel4.0a-cil libgdiplus xvfb xauth
-      mariadb-server cups cups-bsd printer-driver-cups-pdf xdg-utils file"
+      mariadb-server cups cups-bsd printer-driver-cups-pdf xdg-utils file locales"
 missing=$(for p in $need; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
 if [ -n "$missing" ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
+fi
+
+# The French locale the users have
+if ! locale -a | grep -qi '^fr_FR.utf8$'; then
+  sed -i 's/^# *fr_FR.UTF-8 UTF-8/fr_FR.UTF-8 UTF-8/' /etc/locale.gen && locale-gen >/dev/null
 fi
 
 # MariaDB: the GSM database and its user (GSM.ini), tables from src/GSM.sql

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -8,7 +9,7 @@ namespace SHIPPING_LABEL_PRO.Tests
 {
     /// <summary>
     /// Answers the modal dialogs an action opens, as a user would: each time a dialog is up, its
-    /// text is recorded and the next button of the list is pressed (or the file name typed).
+    /// text is recorded and the next button of the list is pressed (or the file's full path typed).
     /// </summary>
     public static class Dialogs
     {
@@ -17,14 +18,27 @@ namespace SHIPPING_LABEL_PRO.Tests
             List<string> seen = new List<string>();
             Queue<string> queue = new Queue<string>(answers);
             HashSet<Form> done = new HashSet<Form>();
+            DateTime? since = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !done.Contains(f));
                 if (dialog == null) return;
+                // A file dialog lists its folder on a thread of its own: it is answered once the
+                // list is filled, as a user would, or the thread finds it closed and throws.
+                ListView files = All(dialog).OfType<ListView>().FirstOrDefault();
+                since = since ?? DateTime.Now;
+                if (files != null && files.Items.Count == 0 && DateTime.Now - since.Value < TimeSpan.FromSeconds(5)) return;
+                since = null;
                 done.Add(dialog);
                 seen.Add(string.Join(" | ", Texts(dialog)));
                 string answer = queue.Count > 0 ? queue.Dequeue() : "OK";
+                // A full path is typed into the file dialog's name box, then "Open" is pressed.
+                if (Path.IsPathRooted(answer))
+                {
+                    All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = answer;
+                    answer = "Open";
+                }
                 Button button = All(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
                 if (button != null) button.PerformClick();
                 else dialog.Close();

@@ -679,9 +679,8 @@ namespace SHIPPING_LABEL_PRO
 
             foreach (KeyValuePair<string, int> key in clone)
             {
-                // This is a substring test, so one scan counts against every key whose text
-                // contains the scanned product's Ref4.
-                if(key.Key.Contains(reCheck.Item2) == true)
+                // A scan counts only against the line of the scanned product's Ref4.
+                if(key.Key == reCheck.Item2)
                 {
                     // When the last unit is scanned the line is removed rather than set to 0, so
                     // that Count reaches 0 and the order can end.

@@ -13,10 +13,10 @@ namespace SHIPPING_LABEL_PRO.Tests
     /// </summary>
     public static class Dialogs
     {
-        public static List<string> Answer(Action action, params string[] answers)
+        public static List<string> Answer(Action action, params object[] answers)
         {
             List<string> seen = new List<string>();
-            Queue<string> queue = new Queue<string>(answers);
+            Queue<object> queue = new Queue<object>(answers);
             HashSet<Form> done = new HashSet<Form>();
             DateTime? since = null;
             Timer timer = new Timer { Interval = 50 };
@@ -32,16 +32,23 @@ namespace SHIPPING_LABEL_PRO.Tests
                 since = null;
                 done.Add(dialog);
                 seen.Add(string.Join(" | ", Texts(dialog)));
-                string answer = queue.Count > 0 ? queue.Dequeue() : "OK";
+                object next = queue.Count > 0 ? queue.Dequeue() : "OK";
+                // A screen of the program's own is worked by the step the test gives for it.
+                if (next is Action<Form> step) { step(dialog); return; }
+                string answer = (string)next;
                 // A full path is typed into the file dialog's name box, then "Open" is pressed.
                 if (Path.IsPathRooted(answer))
                 {
                     All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = answer;
                     answer = "Open";
                 }
-                Button button = All(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
-                if (button != null) button.PerformClick();
-                else dialog.Close();
+                // "2+VALIDER" presses the buttons 2 then VALIDER of the same window.
+                foreach (string text in answer.Split('+'))
+                {
+                    Button button = All(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == text);
+                    if (button == null) { dialog.Close(); break; }
+                    button.PerformClick();
+                }
             };
             timer.Start();
             try { action(); }

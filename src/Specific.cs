@@ -190,7 +190,10 @@ namespace SHIPPING_LABEL_PRO
             }
             else
             {
-                // No order rows were found, but the parcel still goes on the carrier's manifest.
+                // No order rows were found, but the parcel still goes on the carrier's manifest,
+                // dated with the pickup date as well.
+                if (fegDate != null)
+                    dtime = "'" + Sql(fegDate) + "'";
                 if (tracking != "" && trans != "")
                 {
                     string m2str = "INSERT INTO t_bordereau (dates, trackingNumber, transporteur, ref_commande) VALUES (" + dtime + ",'" + Sql(trackingNumber) + "', '" + Sql(transporteur) + "', '" + Sql(ref_commande) + "')";

@@ -82,8 +82,9 @@ namespace SHIPPING_LABEL_PRO
 
             try
             {
-                // Envoi de la demande de création d'expédition
-                var result = client.CreateShipmentWithLabelsBc(userCredentials, request);
+                // Envoi de la demande de création d'expédition, hors du fil de la fenêtre : sous Mono,
+                // la réponse attendue depuis ce fil est parfois perdue jusqu'au délai d'attente.
+                var result = System.Threading.Tasks.Task.Run(() => client.CreateShipmentWithLabelsBc(userCredentials, request)).GetAwaiter().GetResult();
                 // When several shipments come back, the last one's barcode is the value returned.
                 foreach (ShipmentBc shipment in result.shipments)
                 {
@@ -193,8 +194,8 @@ namespace SHIPPING_LABEL_PRO
 
                 try
                 {
-                    // Envoi de la demande de création d'expédition
-                    var result = client.CreateShipmentWithLabelsBc(userCredentials, request);
+                    // Envoi de la demande de création d'expédition, hors du fil de la fenêtre (voir GenerateLabel)
+                    var result = System.Threading.Tasks.Task.Run(() => client.CreateShipmentWithLabelsBc(userCredentials, request)).GetAwaiter().GetResult();
                     foreach (ShipmentBc shipment in result.shipments)
                     {
                         trackingNumber = shipment.Shipment.BarcodeId;
@@ -249,7 +250,8 @@ namespace SHIPPING_LABEL_PRO
             request.date = strDate;
             try
             {
-                var result =client.GetShipping(userCredentials, request);
+                // Hors du fil de la fenêtre (voir GenerateLabel)
+                var result = System.Threading.Tasks.Task.Run(() => client.GetShipping(userCredentials, request)).GetAwaiter().GetResult();
                 foreach(Shipping ship in result.shippings)
                 {
                     CInfoBordereauDPD infoBordereau = new CInfoBordereauDPD();

@@ -136,27 +136,29 @@ namespace SLP_Services
             return File.Exists(file) ? JsonConvert.DeserializeObject<Store>(File.ReadAllText(file)) : new Store();
         }
 
-        /// <summary>A 4x6 inch label at 203 dpi: the address lines, then the shipment number in large type.</summary>
+        /// <summary>A 4x6 inch label at 100 dpi: the address lines, then the shipment number in large type.</summary>
         static byte[] Label(List<string> lines, string barcodeId)
         {
-            using (Bitmap bmp = new Bitmap(812, 1218))
+            using (Bitmap bmp = new Bitmap(406, 609))
             using (Graphics g = Graphics.FromImage(bmp))
-            using (Font title = new Font(FontFamily.GenericSansSerif, 40, FontStyle.Bold, GraphicsUnit.Pixel))
-            using (Font text = new Font(FontFamily.GenericSansSerif, 28, GraphicsUnit.Pixel))
-            using (Font big = new Font(FontFamily.GenericMonospace, 56, FontStyle.Bold, GraphicsUnit.Pixel))
+            using (Font title = new Font(FontFamily.GenericSansSerif, 20, FontStyle.Bold, GraphicsUnit.Pixel))
+            using (Font text = new Font(FontFamily.GenericSansSerif, 14, GraphicsUnit.Pixel))
+            using (Font big = new Font(FontFamily.GenericMonospace, 28, FontStyle.Bold, GraphicsUnit.Pixel))
             using (MemoryStream ms = new MemoryStream())
             {
+                // Plain black and white, as a thermal printer prints: a small PNG.
+                g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SingleBitPerPixelGridFit;
                 g.Clear(Color.White);
-                g.DrawRectangle(new Pen(Color.Black, 4), 10, 10, 792, 1198);
-                g.DrawString("DPD", title, Brushes.Black, 40, 40);
-                float y = 130;
+                g.DrawRectangle(new Pen(Color.Black, 2), 5, 5, 396, 599);
+                g.DrawString("DPD", title, Brushes.Black, 20, 20);
+                float y = 65;
                 foreach (string line in lines)
                 {
-                    g.DrawString(line ?? "", text, Brushes.Black, 40, y);
-                    y += 40;
+                    g.DrawString(line ?? "", text, Brushes.Black, 20, y);
+                    y += 20;
                 }
-                g.DrawLine(new Pen(Color.Black, 3), 10, y + 40, 802, y + 40);
-                g.DrawString(barcodeId, big, Brushes.Black, 40, y + 80);
+                g.DrawLine(new Pen(Color.Black, 2), 5, y + 20, 401, y + 20);
+                g.DrawString(barcodeId, big, Brushes.Black, 20, y + 40);
                 bmp.Save(ms, ImageFormat.Png);
                 return ms.ToArray();
             }

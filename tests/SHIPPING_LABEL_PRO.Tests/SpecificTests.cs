@@ -76,6 +76,23 @@ namespace SHIPPING_LABEL_PRO.Tests
         }
 
         [Fact]
+        public void FinishOrderOkOnAGroupedReferenceTakesOutAndArchivesTheRowsOfEachPart()
+        {
+            Db.Order("5201_5202", "REF-D", 1);
+            Db.Order("5201", "REF-D", 1, commentaire: "STOCK (Réservé)", reserved: 1);
+            Db.Order("5202", "REF-E", 3, commentaire: "STOCK (Réservé)", reserved: 3);
+            Db.Product("EAN-D", "REF-D", 4);
+            Db.Product("EAN-E", "REF-E", 4);
+
+            Specific.FINISH_ORDER_OK(Gsm, "5201_5202", "TRK-52", "DPD", "2030-01-07");
+
+            Assert.Equal(3m, Db.Value("SELECT Quantite FROM t_produits WHERE Ref4 = 'REF-D'"));
+            Assert.Equal(1m, Db.Value("SELECT Quantite FROM t_produits WHERE Ref4 = 'REF-E'"));
+            Assert.Equal(new object[] { "5201", "5202" }, Db.Rows("SELECT ref_commande FROM t_commandes_belnolia_archive ORDER BY ref_commande"));
+            Assert.Equal(1, Count("t_bordereau WHERE ref_commande = '5201_5202'"));
+        }
+
+        [Fact]
         public void EndOrderMarksEveryRowOfTheOrderPackedWithAHistoryRowEach()
         {
             Db.Order("5301", "REF-F", 1);

@@ -27,7 +27,8 @@ namespace SHIPPING_LABEL_PRO.Tests
             Services = Path.Combine(root, "stubs", "Services", "bin", "Release", "net48");
             if (!Listening(18081))
             {
-                Process p = Process.Start(new ProcessStartInfo("mono", "SLP_Services.exe") { WorkingDirectory = Services, UseShellExecute = false, RedirectStandardOutput = true });
+                // Its output goes to a file: it holds no pipe of the test run open, and never waits on one.
+                Process p = Process.Start(new ProcessStartInfo("sh", "-c \"exec mono SLP_Services.exe > services.log 2>&1\"") { WorkingDirectory = Services, UseShellExecute = false });
                 AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { p.Kill(); } catch { } };
                 for (int i = 0; i < 100 && !Listening(18081); i++) System.Threading.Thread.Sleep(100);
             }

@@ -32,8 +32,9 @@ for i in $(seq 30); do lpstat -r >/dev/null 2>&1 && break; sleep 1; done
 lpstat -p SLP_PDF >/dev/null 2>&1 || lpadmin -p SLP_PDF -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd -E 2>/dev/null
 lpadmin -d SLP_PDF
 
-# The desktop's handler for PDFs, that the shell's "print" verb reaches through xdg-open
-mkdir -p ~/.local/share/applications
+# The desktop: its folder, where Mono's file dialog opens, and its handler for PDFs, that the
+# shell's "print" verb reaches through xdg-open
+mkdir -p ~/Desktop ~/.local/share/applications
 printf '[Desktop Entry]\nType=Application\nName=Print PDF\nExec=lp %%f\nMimeType=application/pdf;\nNoDisplay=true\n' \
   > ~/.local/share/applications/slp-print-pdf.desktop
 xdg-mime default slp-print-pdf.desktop application/pdf

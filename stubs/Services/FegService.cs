@@ -1,5 +1,5 @@
 // Stand-in for the France Express / Geodis REST service (not the carrier's code), written from
-// what API_FEG sends (signed header, Label and RootObjectValidation bodies) and reads (RootObject, Reponse).
+// what API_FEG sends (signed header, Etiquette and RootObjectValidation bodies) and reads (RootObject, Reponse).
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -212,14 +212,14 @@ namespace SHIPPING_LABEL_PRO
         }
 
         /// <summary>
-        /// Runs the given query and binds the whole result to the grid.
+        /// Runs the given query, with its values, and binds the whole result to the grid.
         /// </summary>
-        public void LoadData(string req)
+        public void LoadData(string req, params object[] values)
         {
             DataTable dtable = new DataTable();
 
             m_GSM.Open();
-            int ret = m_GSM.LoadTable2(req, dtable);
+            int ret = m_GSM.LoadTable2(req, dtable, values);
             m_GSM.Close();
 
             DGV_Comparatif.DataSource = dtable;
@@ -236,10 +236,8 @@ namespace SHIPPING_LABEL_PRO
         /// </summary>
         private void buttonFind_Click(object sender, EventArgs e)
         {
-            DataTable dtable = new DataTable();
-            m_GSM.LoadTable2("SELECT * FROM t_comparatif WHERE departement = @p0 AND poids = @p1 ORDER BY tarif", dtable,
+            LoadData("SELECT * FROM t_comparatif WHERE departement = @p0 AND poids = @p1 ORDER BY tarif",
                 Tools.ConvToInt(comboBoxDepartement.Text), Tools.ConvToDecimal3(comboBoxPoids.Text));
-            DGV_Comparatif.DataSource = dtable;
         }
     }
 

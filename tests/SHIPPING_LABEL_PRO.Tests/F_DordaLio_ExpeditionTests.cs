@@ -54,7 +54,6 @@ namespace SHIPPING_LABEL_PRO.Tests
 
         static string[] Scanned(Form f) => Ui.Get<ListBox>(f, "listBoxArticleAlreadyScan").Items.Cast<object>().Select(o => o.ToString()).ToArray();
 
-        static string Text(Form f, string name) => Ui.Get<Control>(f, name).Text;
 
         /// <summary>
         /// Does the action with the desktop's xdg-open replaced by one that records what it was
@@ -102,7 +101,6 @@ namespace SHIPPING_LABEL_PRO.Tests
 
         static void Choose(Form f, string radio) => Ui.Click(f, radio);
 
-        static string PdfText(string file) => Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(file));
 
         static int Rows(string table, string reference) => Db.Count("SELECT COUNT(*) FROM " + table + " WHERE ref_commande = @p0", reference);
 
@@ -119,7 +117,7 @@ namespace SHIPPING_LABEL_PRO.Tests
             Db.Order("1004", "A-100", 1, statut: "Annulé le 01/12/2026");
             Db.Order("1005", "A-100", 1, statut: "Confirmé manuellement le 01/12/2026");
             using (Form f = Open())
-                Assert.Equal("2", Text(f, "labelCmdNotSend"));
+                Assert.Equal("2", Ui.Text(f, "labelCmdNotSend"));
         }
 
         [Fact]
@@ -137,9 +135,9 @@ namespace SHIPPING_LABEL_PRO.Tests
                 foreach (string refused in new[] { "1002", "1003" })
                 {
                     Assert.Empty(ScanOrder(f, refused));
-                    Assert.Equal("Ordine bloccato", Text(f, "labelError"));
+                    Assert.Equal("Ordine bloccato", Ui.Text(f, "labelError"));
                     Assert.Empty(ToScan(f));
-                    Assert.Equal("", Text(f, "textBoxRefCommande"));
+                    Assert.Equal("", Ui.Text(f, "textBoxRefCommande"));
                 }
 
                 Assert.Contains("Il comando 9999 non esiste", Assert.Single(ScanOrder(f, "9999")));
@@ -158,7 +156,7 @@ namespace SHIPPING_LABEL_PRO.Tests
                 Assert.Empty(ScanProduct(f, EanA));
                 Assert.Equal(new[] { "A-100#1", "B-200#1" }, ToScan(f));
                 Assert.Equal(new[] { "A-100#1" }, Scanned(f));
-                Assert.Equal("", Text(f, "textBoxEAN"));
+                Assert.Equal("", Ui.Text(f, "textBoxEAN"));
             }
         }
 
@@ -192,7 +190,7 @@ namespace SHIPPING_LABEL_PRO.Tests
                 ListBox list = Ui.Get<ListBox>(f, "listBoxArticleToScan");
 
                 Assert.Empty(Click(f, "buttonManual"));
-                Assert.Equal("È necessario selezionare una linea", Text(f, "labelError"));
+                Assert.Equal("È necessario selezionare una linea", Ui.Text(f, "labelError"));
 
                 list.SelectedIndex = 0;
                 List<string> seen = Click(f, "buttonManual", "ANNULER");
@@ -218,7 +216,7 @@ namespace SHIPPING_LABEL_PRO.Tests
                 Assert.Empty(ToScan(f));
                 Assert.Equal(new[] { "A-100#2", "B-200#2", "C-300#1" }, Scanned(f));
                 ScanOrder(f, "1002");
-                Assert.Equal("Per completare l'ordine, scansionare il numero d'ordine", Text(f, "labelError"));
+                Assert.Equal("Per completare l'ordine, scansionare il numero d'ordine", Ui.Text(f, "labelError"));
             }
         }
 
@@ -265,12 +263,12 @@ namespace SHIPPING_LABEL_PRO.Tests
                 Assert.Empty(Click(f, "buttonReset"));
                 Assert.Empty(ToScan(f));
                 Assert.Empty(Scanned(f));
-                Assert.Equal("", Text(f, "textBoxEAN"));
-                Assert.Equal("", Text(f, "textBoxRefCommande"));
+                Assert.Equal("", Ui.Text(f, "textBoxEAN"));
+                Assert.Equal("", Ui.Text(f, "textBoxRefCommande"));
 
                 Assert.Empty(ScanOrder(f, "1002"));
                 Assert.Equal(new[] { "B-200#3" }, ToScan(f));
-                Assert.Equal("", Text(f, "labelError"));
+                Assert.Equal("", Ui.Text(f, "labelError"));
             }
         }
 
@@ -290,16 +288,16 @@ namespace SHIPPING_LABEL_PRO.Tests
                 Assert.False(shown("checkBoxCaisse"));
                 Ui.Click(f, "buttonAddQtyLabel");
                 Ui.Click(f, "buttonAddQtyLabel");
-                Assert.Equal("3", Text(f, "labelQtyLabel"));
+                Assert.Equal("3", Ui.Text(f, "labelQtyLabel"));
                 for (int i = 0; i < 4; i++) Ui.Click(f, "buttonRemoveQtyLabel");
-                Assert.Equal("1", Text(f, "labelQtyLabel"));
+                Assert.Equal("1", Ui.Text(f, "labelQtyLabel"));
                 Ui.Click(f, "buttonAddQtyLabel");
                 Ui.Get<CheckBox>(f, "checkBoxPalette").Checked = true;
 
                 // Another carrier starts again from one label, no palette.
                 Choose(f, "rbLabelGEODIS");
                 Assert.All(options.Concat(new[] { "checkBoxCaisse" }), o => Assert.True(shown(o)));
-                Assert.Equal("1", Text(f, "labelQtyLabel"));
+                Assert.Equal("1", Ui.Text(f, "labelQtyLabel"));
                 Assert.False(Ui.Get<CheckBox>(f, "checkBoxPalette").Checked);
                 Ui.Get<CheckBox>(f, "checkBoxPalette").Checked = true;
                 Ui.Get<CheckBox>(f, "checkBoxCaisse").Checked = true;
@@ -329,7 +327,7 @@ namespace SHIPPING_LABEL_PRO.Tests
             File.Delete(png);
             using (Form f = Open())
             {
-                Assert.Equal("2", Text(f, "labelCmdNotSend"));
+                Assert.Equal("2", Ui.Text(f, "labelCmdNotSend"));
                 Choose(f, "rbLabelDPD");
                 PackAll(f, "1001", EanA, EanA, EanB, EanC);
 
@@ -354,8 +352,8 @@ namespace SHIPPING_LABEL_PRO.Tests
                 Assert.Equal(4m, Convert.ToDecimal(Db.Value("SELECT Quantite FROM t_produits WHERE Reference = @p0", EanC)));
                 Assert.Equal(1, Db.Count("SELECT COUNT(*) FROM t_expediteur WHERE transporteur = 'DPD' AND dates = CURDATE()"));
 
-                Assert.Equal("1", Text(f, "labelCmdNotSend"));
-                Assert.Equal("Ordine 1001 preparato", Text(f, "labelSuccess"));
+                Assert.Equal("1", Ui.Text(f, "labelCmdNotSend"));
+                Assert.Equal("Ordine 1001 preparato", Ui.Text(f, "labelSuccess"));
                 Assert.Empty(Scanned(f));
             }
         }
@@ -372,7 +370,7 @@ namespace SHIPPING_LABEL_PRO.Tests
 
                 List<string> seen = Click(f, "buttonFinish", "Yes");
                 Assert.Contains("È sicuro di voler vendere l'ordine?", Assert.Single(seen));
-                Assert.Equal("Nessun prodotto è stato scansionato", Text(f, "labelError"));
+                Assert.Equal("Nessun prodotto è stato scansionato", Ui.Text(f, "labelError"));
 
                 ScanProduct(f, EanA);
                 Click(f, "buttonFinish", "No");
@@ -388,7 +386,7 @@ namespace SHIPPING_LABEL_PRO.Tests
                 Assert.Contains("Votre numéro de colis est le " + tracking, (string)log["Comment"]);
                 Assert.True(File.Exists(Ui.Label("COLISSIMO_LABEL", "1001.pdf")));
                 Assert.Equal(2, Rows("t_commandes_belnolia_archive", "1001"));
-                Assert.Equal("0", Text(f, "labelCmdNotSend"));
+                Assert.Equal("0", Ui.Text(f, "labelCmdNotSend"));
                 Assert.Empty(ToScan(f));
             }
         }
@@ -408,7 +406,7 @@ namespace SHIPPING_LABEL_PRO.Tests
 
                 string tracking = (string)Db.Value("SELECT trackingNumber FROM t_bordereau WHERE ref_commande = '1001' AND transporteur = 'FRANCE_EXPRESS'");
                 Assert.False(string.IsNullOrEmpty(tracking));
-                string pdf = PdfText(Ui.Label("FRANCE_EXPRESS_LABEL", tracking + ".pdf"));
+                string pdf = Doc.Text("FRANCE_EXPRESS_LABEL", tracking + ".pdf");
                 Assert.Contains("Compte FEXTEST", pdf);
                 Assert.Contains("PALETTE 2/2", pdf);
                 Assert.Contains("Référence : 1001", pdf);
@@ -433,7 +431,7 @@ namespace SHIPPING_LABEL_PRO.Tests
 
                 string tracking = (string)Db.Value("SELECT trackingNumber FROM t_bordereau WHERE ref_commande = '1001' AND transporteur = 'GEODIS'");
                 Assert.False(string.IsNullOrEmpty(tracking));
-                string pdf = PdfText(Ui.Label("FRANCE_EXPRESS_LABEL", tracking + ".pdf"));
+                string pdf = Doc.Text("FRANCE_EXPRESS_LABEL", tracking + ".pdf");
                 Assert.Contains("Compte GEOTEST", pdf);
                 Assert.Contains("PALETTE 1/1", pdf);
                 Assert.Contains("Poids total : 45 kg", pdf);
@@ -463,7 +461,7 @@ namespace SHIPPING_LABEL_PRO.Tests
                 Assert.Null(Shop.LastLog(1001));
                 Assert.Equal(1, Rows("t_bordereau", "1001"));
                 Assert.StartsWith("Envoyé le", (string)Db.Value("SELECT DISTINCT statut FROM t_commandes_belnolia WHERE ref_commande = '1001'"));
-                Assert.Equal("0", Text(f, "labelCmdNotSend"));
+                Assert.Equal("0", Ui.Text(f, "labelCmdNotSend"));
             }
         }
 
@@ -483,8 +481,8 @@ namespace SHIPPING_LABEL_PRO.Tests
                 Assert.Equal(0, Db.Count("SELECT COUNT(*) FROM t_expediteur"));
                 Assert.StartsWith("Envoyé le", (string)Db.Value("SELECT DISTINCT statut FROM t_commandes_belnolia WHERE ref_commande = '1001'"));
                 Assert.Equal(4, Rows("t_historique", "1001"));
-                Assert.Equal("0", Text(f, "labelCmdNotSend"));
-                Assert.Equal("Ordine 1001 preparato", Text(f, "labelSuccess"));
+                Assert.Equal("0", Ui.Text(f, "labelCmdNotSend"));
+                Assert.Equal("Ordine 1001 preparato", Ui.Text(f, "labelSuccess"));
             }
         }
 
@@ -501,7 +499,7 @@ namespace SHIPPING_LABEL_PRO.Tests
                     Ui.Type(output, "textBoxEAN", EanA);
                     Ui.Get<NumericUpDown>(output, "nudQty").Value = 3;
                     Ui.Click(output, "buttonOutput");
-                    result = Text(output, "labelResult");
+                    result = Ui.Text(output, "labelResult");
                     output.Close();
                 }));
                 Assert.Contains("Sortie de stock", Assert.Single(seen));
@@ -543,15 +541,15 @@ namespace SHIPPING_LABEL_PRO.Tests
                 ScanProduct(f, EanA);
                 ScanProduct(f, EanA);
                 Assert.Equal(new[] { "B-200#1" }, ToScan(f));
-                Assert.Equal("1001", Text(f, "textBoxRefCommande"));
+                Assert.Equal("1001", Ui.Text(f, "textBoxRefCommande"));
 
                 Assert.Empty(ScanProduct(f, EanB));
                 Assert.Empty(ToScan(f));
                 Assert.Equal(new[] { "A-100#2", "B-200#1" }, Scanned(f));
-                Assert.Equal("", Text(f, "textBoxRefCommande"));
+                Assert.Equal("", Ui.Text(f, "textBoxRefCommande"));
 
                 Assert.Empty(ScanOrder(f, "1002"));
-                Assert.Equal("Per completare l'ordine, scansionare il numero d'ordine", Text(f, "labelError"));
+                Assert.Equal("Per completare l'ordine, scansionare il numero d'ordine", Ui.Text(f, "labelError"));
                 Assert.Empty(ToScan(f));
                 Assert.Equal(2, Rows("t_commandes_belnolia", "1001"));
                 Assert.Equal("", Db.Value("SELECT DISTINCT statut FROM t_commandes_belnolia WHERE ref_commande = '1001'"));
@@ -572,7 +570,7 @@ namespace SHIPPING_LABEL_PRO.Tests
                 Assert.Contains("Codice senza corrispondenza", Assert.Single(ScanProduct(f, "3700000000042")));
                 Assert.Equal(new[] { "A-100#2", "B-200#1" }, ToScan(f));
                 Assert.Empty(Scanned(f));
-                Assert.Equal("", Text(f, "textBoxEAN"));
+                Assert.Equal("", Ui.Text(f, "textBoxEAN"));
             }
         }
 

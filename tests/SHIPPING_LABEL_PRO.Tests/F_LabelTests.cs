@@ -13,7 +13,6 @@ namespace SHIPPING_LABEL_PRO.Tests
     {
         public F_LabelTests() { Ui.Init(); Db.Clear(); }
 
-        static string Text(Control f, string name) => Ui.Get<Control>(f, name).Text;
 
         static bool Palette(Form f) => Ui.Get<CheckBox>(f, "checkBoxPalette").Checked;
 
@@ -28,10 +27,6 @@ namespace SHIPPING_LABEL_PRO.Tests
             Ui.Type(f, "textBoxWeight", "3");
         }
 
-        /// <summary>
-        /// The text of a label PDF the service returns (uncompressed, Latin-1).
-        /// </summary>
-        static string Pdf(string tracking) => Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(Ui.Label("FRANCE_EXPRESS_LABEL", tracking + ".pdf")));
 
         /// <summary>
         /// Standard setup: "Imprimer" shows the tracking number; a refused shipment gives the
@@ -41,9 +36,9 @@ namespace SHIPPING_LABEL_PRO.Tests
         {
             Receiver(f);
             Assert.Empty(Dialogs.Answer(() => Ui.Click(f, "buttonPrint")));
-            string tracking = Text(f, "textBoxTrackingNumber");
+            string tracking = Ui.Text(f, "textBoxTrackingNumber");
             Assert.Matches("^[0-9]+$", tracking);
-            Assert.Contains("Compte " + account, Pdf(tracking));
+            Assert.Contains("Compte " + account, Doc.Text("FRANCE_EXPRESS_LABEL", tracking + ".pdf"));
 
             Ui.Type(f, "textBoxZipCode", "");
             List<string> seen = Dialogs.Answer(() => Ui.Click(f, "buttonPrint"), "OK", "OK");
@@ -63,7 +58,7 @@ namespace SHIPPING_LABEL_PRO.Tests
             Assert.Equal(new object[] { "ATELIER-LYON" }, reference.Items.Cast<object>());
             reference.SelectedIndex = 0;
             Assert.Equal(new[] { "Atelier Lyon", "0478000000", "atelier@example.fr", "3 quai Rambaud", "Lyon", "69002", "120" },
-                new[] { Text(f, "textBoxName"), Text(f, "textBoxPhoneNumber"), Text(f, "textBoxMail"), Text(f, "textBoxAdress"), Text(f, "textBoxCity"), Text(f, "textBoxZipCode"), Text(f, "textBoxWeight") });
+                new[] { Ui.Text(f, "textBoxName"), Ui.Text(f, "textBoxPhoneNumber"), Ui.Text(f, "textBoxMail"), Ui.Text(f, "textBoxAdress"), Ui.Text(f, "textBoxCity"), Ui.Text(f, "textBoxZipCode"), Ui.Text(f, "textBoxWeight") });
             Assert.True(Palette(f));
 
             List<string> seen = Dialogs.Answer(() => Ui.Type(f, "comboBoxReference", "4343", enter: true), "OK");
@@ -72,7 +67,7 @@ namespace SHIPPING_LABEL_PRO.Tests
 
             Assert.Empty(Dialogs.Answer(() => Ui.Type(f, "comboBoxReference", "4242", enter: true)));
             Assert.Equal(new[] { "Martin SARL", "Martin Anne", "+33 6 12 34 56 78", "12 rue de la République", "Lyon", "69003", weight },
-                new[] { Text(f, "textBoxSociete"), Text(f, "textBoxName"), Text(f, "textBoxPhoneNumber"), Text(f, "textBoxAdress"), Text(f, "textBoxCity"), Text(f, "textBoxZipCode"), Text(f, "textBoxWeight") });
+                new[] { Ui.Text(f, "textBoxSociete"), Ui.Text(f, "textBoxName"), Ui.Text(f, "textBoxPhoneNumber"), Ui.Text(f, "textBoxAdress"), Ui.Text(f, "textBoxCity"), Ui.Text(f, "textBoxZipCode"), Ui.Text(f, "textBoxWeight") });
 
             Assert.Empty(Dialogs.Answer(() => Ui.Click(f, "buttonPrint")));
             List<object> row = Db.Rows("SELECT trackingNumber, dates FROM t_bordereau WHERE ref_commande = '4242' AND transporteur = @p0", carrier);
@@ -84,7 +79,7 @@ namespace SHIPPING_LABEL_PRO.Tests
             Assert.Contains(tracking, (string)Shop.LastLog(4242)["Comment"]);
             Assert.Equal(1, Db.Count("SELECT COUNT(*) FROM t_commandes_belnolia_archive WHERE ref_commande = '4242' AND statut LIKE 'Envoyé le%'"));
             Assert.Equal(0, Db.Count("SELECT COUNT(*) FROM t_commandes_belnolia WHERE ref_commande = '4242'"));
-            Assert.Equal(new[] { "", "", "" }, new[] { reference.Text, Text(f, "textBoxName"), Text(f, "textBoxCity") });
+            Assert.Equal(new[] { "", "", "" }, new[] { reference.Text, Ui.Text(f, "textBoxName"), Ui.Text(f, "textBoxCity") });
         }
 
         static void OrderSetup(string setup)
@@ -135,10 +130,10 @@ namespace SHIPPING_LABEL_PRO.Tests
 
                 CheckBox caisse = Ui.Get<CheckBox>(f, "checkBoxCaisse");
                 caisse.Checked = true;
-                Assert.Equal("45", Text(f, "textBoxWeight"));
+                Assert.Equal("45", Ui.Text(f, "textBoxWeight"));
                 Assert.True(Palette(f));
                 caisse.Checked = false;
-                Assert.Equal("15", Text(f, "textBoxWeight"));
+                Assert.Equal("15", Ui.Text(f, "textBoxWeight"));
                 Assert.False(Palette(f));
             }
         }

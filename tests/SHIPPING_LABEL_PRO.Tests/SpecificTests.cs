@@ -27,7 +27,6 @@ namespace SHIPPING_LABEL_PRO.Tests
         /// <summary>
         /// The text of a slip PDF the services return (uncompressed, Latin-1).
         /// </summary>
-        static string Pdf(string file) => Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(file));
 
         static CInfoFEG Feg(string carrier)
         {
@@ -168,7 +167,7 @@ namespace SHIPPING_LABEL_PRO.Tests
 
             Assert.Empty(Dialogs.Answer(() => Specific.BordereauCOLISSIMO(Gsm, DateTime.Now)));
 
-            string slip = Pdf(Ui.Label("DOC", "BORDEREAU_COLISSIMO_" + DateTime.Today.ToString("yyyy-MM-dd") + ".pdf"));
+            string slip = Doc.Text("DOC", "BORDEREAU_COLISSIMO_" + DateTime.Today.ToString("yyyy-MM-dd") + ".pdf");
             Assert.Contains("1. 6A0000000001", slip);
             Assert.Contains("Nombre de colis : 1", slip);
             Assert.True(Pickup("COLISSIMO") > DateTime.Today);
@@ -186,7 +185,7 @@ namespace SHIPPING_LABEL_PRO.Tests
 
             Assert.Empty(Dialogs.Answer(() => Specific.BordereauFRANCE_EXPRESS(Gsm, Feg("FRANCE_EXPRESS"), DateTime.Now)));
 
-            string slip = Pdf(file);
+            string slip = Doc.Text("DOC", "BORDEREAU_ENVOI_FRANCE_EXPRESS.pdf");
             Assert.Contains("FE-T-1", slip);
             Assert.DoesNotContain("FE-T-2", slip);
             Assert.DoesNotContain("GE-T-3", slip);
@@ -205,7 +204,7 @@ namespace SHIPPING_LABEL_PRO.Tests
 
             Assert.Empty(Dialogs.Answer(() => Specific.BordereauGEODIS(Gsm, Feg("GEODIS"), DateTime.Now)));
 
-            string slip = Pdf(file);
+            string slip = Doc.Text("DOC", "BORDEREAU_ENVOI_FRANCE_EXPRESS.pdf");
             Assert.Contains("GE-T-1", slip);
             Assert.DoesNotContain("GE-T-2", slip);
             Assert.DoesNotContain("FE-T-3", slip);

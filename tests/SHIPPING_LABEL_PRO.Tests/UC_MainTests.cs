@@ -29,7 +29,6 @@ namespace SHIPPING_LABEL_PRO.Tests
 
         static void ShowSettings(F_Main f) => Ui.Get<TabControl>(f, "tabControl1").SelectedTab = Ui.Get<TabPage>(f, "tabPageSettings");
 
-        static string Text(Control root, string name) => Ui.Get<Control>(root, name).Text;
 
         static void Receiver(F_Main f, string name)
         {
@@ -50,7 +49,7 @@ namespace SHIPPING_LABEL_PRO.Tests
         {
             Receiver(f, name);
             Dialogs.Answer(() => Ui.Click(f, "buttonPrintDPD"), "Yes");
-            return Text(f, "DPD_TrackingNumber");
+            return Ui.Text(f, "DPD_TrackingNumber");
         }
 
         [Fact]
@@ -62,8 +61,8 @@ namespace SHIPPING_LABEL_PRO.Tests
                 using (F_Main f = Open())
                 {
                     ShowSettings(f);
-                    Assert.Equal("SLPTEST", Text(f, "DPD_UserID"));
-                    Assert.Equal("SLP_PDF", Text(f, "comboBOxDefaultPrinter"));
+                    Assert.Equal("SLPTEST", Ui.Text(f, "DPD_UserID"));
+                    Assert.Equal("SLP_PDF", Ui.Text(f, "comboBOxDefaultPrinter"));
                     Ui.Type(f, "DPD_UserID", "NOUVEL_ID");
                     Ui.Type(f, "DPD_CustomerNumberRelais", "999");
 
@@ -122,7 +121,7 @@ namespace SHIPPING_LABEL_PRO.Tests
                 List<string> seen = Dialogs.Answer(() => Ui.Click(f, "buttonPrintDPD"), "Yes");
 
                 Assert.Contains("Les informations sont-elles correctes ?", Assert.Single(seen));
-                string tracking = Text(f, "DPD_TrackingNumber");
+                string tracking = Ui.Text(f, "DPD_TrackingNumber");
                 Assert.Matches("^[0-9]{14}$", tracking);
                 Assert.True(File.Exists(Ui.Label("DPD_LABEL", tracking + ".png")));
                 Assert.NotNull(Ui.Get<PictureBox>(f, "pictureBoxPreviewDPD").Image);
@@ -143,14 +142,14 @@ namespace SHIPPING_LABEL_PRO.Tests
 
                     Ui.Type(f, "textBoxRefCmdBelnolia", "1001");
                     Assert.Single(Dialogs.Answer(() => Ui.Click(f, "buttonPrintDPD"), "No"));
-                    Assert.Equal("", Text(f, "DPD_TrackingNumber"));
+                    Assert.Equal("", Ui.Text(f, "DPD_TrackingNumber"));
 
                     Ui.Type(f, "DPD_Password", "mauvais");
                     seen = Dialogs.Answer(() => Ui.Click(f, "buttonPrintDPD"), "Yes", "OK");
                     Assert.Equal(2, seen.Count);
                     Assert.Contains("Erreur lors de la génération de l'étiquette DPD", seen[1]);
                     Assert.Contains("Authentification refusée", seen[1]);
-                    Assert.Equal("", Text(f, "DPD_TrackingNumber"));
+                    Assert.Equal("", Ui.Text(f, "DPD_TrackingNumber"));
                     Assert.Null(Ui.Get<PictureBox>(f, "pictureBoxPreviewDPD").Image);
                 }
             }
@@ -166,8 +165,8 @@ namespace SHIPPING_LABEL_PRO.Tests
                 Ui.Click(f, "buttonResetReceiverInfo");
 
                 foreach (string field in new[] { "RECEIVER_Name", "RECEIVER_PrefixCountry", "RECEIVER_City", "RECEIVER_ZipCode", "RECEIVER_Adress", "RECEIVER_PhoneNumber", "RECEIVER_Email", "WEIGHT" })
-                    Assert.Equal("", Text(f, field));
-                Assert.Equal("EXEMPLE SARL", Text(f, "SHIPPER_Name"));
+                    Assert.Equal("", Ui.Text(f, field));
+                Assert.Equal("EXEMPLE SARL", Ui.Text(f, "SHIPPER_Name"));
             }
         }
 

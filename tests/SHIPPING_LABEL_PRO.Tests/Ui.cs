@@ -46,6 +46,8 @@ namespace SHIPPING_LABEL_PRO.Tests
 
         public static T Get<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
 
+        public static string Text(Control root, string name) => Get<Control>(root, name).Text;
+
         public static void Click(Control root, string name)
         {
             Control c = Get<Control>(root, name);

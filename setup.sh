@@ -18,13 +18,16 @@ if ! locale -a | grep -qi '^fr_FR.utf8$'; then
   sed -i 's/^# *fr_FR.UTF-8 UTF-8/fr_FR.UTF-8 UTF-8/' /etc/locale.gen && locale-gen >/dev/null
 fi
 
-# MariaDB: the GSM database and its user (GSM.ini), tables from src/GSM.sql
+# MariaDB: the GSM database and its user (GSM.ini), tables from src/GSM.sql; beside it gsm_test,
+# the tests' own
 pgrep -x mariadbd >/dev/null || service mariadb start >/dev/null
 for i in $(seq 30); do mysqladmin -uroot status >/dev/null 2>&1 && break; sleep 1; done
-mysql -uroot -e "CREATE DATABASE IF NOT EXISTS gsm CHARACTER SET utf8mb4;
-  CREATE USER IF NOT EXISTS 'slp'@'localhost' IDENTIFIED BY 'slp'; GRANT ALL ON gsm.* TO 'slp'@'localhost';
-  CREATE USER IF NOT EXISTS 'slp'@'127.0.0.1' IDENTIFIED BY 'slp'; GRANT ALL ON gsm.* TO 'slp'@'127.0.0.1';"
-mysql -uroot gsm < src/GSM.sql
+for db in gsm gsm_test; do
+  mysql -uroot -e "CREATE DATABASE IF NOT EXISTS $db CHARACTER SET utf8mb4;
+    CREATE USER IF NOT EXISTS 'slp'@'localhost' IDENTIFIED BY 'slp'; GRANT ALL ON $db.* TO 'slp'@'localhost';
+    CREATE USER IF NOT EXISTS 'slp'@'127.0.0.1' IDENTIFIED BY 'slp'; GRANT ALL ON $db.* TO 'slp'@'127.0.0.1';"
+  mysql -uroot $db < src/GSM.sql
+done
 
 # CUPS with the label printer, made the default one
 pgrep -x cupsd >/dev/null || service cups start >/dev/null

@@ -11,4 +11,6 @@ services=$!
 trap 'kill $services 2>/dev/null' EXIT
 cd src/bin/Release/net48
 export MONO_IOMAP=all LANG=fr_FR.UTF-8
-if [ -n "${DISPLAY:-}" ]; then mono SHIPPING_LABEL_PRO.exe; else xvfb-run -a -s "-screen 0 1280x1024x24" mono SHIPPING_LABEL_PRO.exe; fi
+# Input from /dev/null and output through a pipe: what the desktop opens a file with (a text
+# browser, where there is no other) never takes this terminal.
+{ if [ -n "${DISPLAY:-}" ]; then mono SHIPPING_LABEL_PRO.exe; else xvfb-run -a -s "-screen 0 1280x1024x24" mono SHIPPING_LABEL_PRO.exe; fi; } < /dev/null 2>&1 | cat

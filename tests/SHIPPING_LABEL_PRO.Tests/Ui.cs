@@ -29,11 +29,14 @@ namespace SHIPPING_LABEL_PRO.Tests
             {
                 // Its output goes to a file: it holds no pipe of the test run open, and never waits on one.
                 Process p = Process.Start(new ProcessStartInfo("sh", "-c \"exec mono SLP_Services.exe > services.log 2>&1\"") { WorkingDirectory = Services, UseShellExecute = false });
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { p.Kill(); } catch { } };
+                // test.sh stops it once the run ends (ProcessExit doesn't run under the xunit console on Mono).
+                File.WriteAllText(Path.Combine(Dir, "services.pid"), p.Id.ToString());
                 for (int i = 0; i < 100 && !Listening(18081); i++) System.Threading.Thread.Sleep(100);
             }
+            // The tests' copies of the settings point at their own database, gsm_test.
+            File.WriteAllText("GSM.ini", File.ReadAllText("GSM.ini").Replace(";Database=gsm;", ";Database=gsm_test;"));
             CConfig.Open("GSM.ini");
-            Global.LoadConfig();
+            Slp();
         }
 
         static bool Listening(int port)
@@ -70,7 +73,7 @@ namespace SHIPPING_LABEL_PRO.Tests
         /// </summary>
         public static void Slp(params string[] lines)
         {
-            string shipped = File.ReadAllText(Path.Combine(Dir, "SLP.ini.shipped"));
+            string shipped = File.ReadAllText(Path.Combine(Dir, "SLP.ini.shipped")).Replace(";Database=gsm;", ";Database=gsm_test;");
             File.WriteAllText(Path.Combine(Dir, "SLP.ini"), shipped + "\n" + string.Join("\n", lines) + "\n");
             Global.LoadConfig();
         }

@@ -33,11 +33,15 @@ namespace SHIPPING_LABEL_PRO.Tests
                 File.WriteAllText(Path.Combine(Dir, "services.pid"), p.Id.ToString());
                 for (int i = 0; i < 100 && !Listening(18081); i++) System.Threading.Thread.Sleep(100);
             }
-            // The tests' copies of the settings point at their own database, gsm_test.
-            File.WriteAllText("GSM.ini", File.ReadAllText("GSM.ini").Replace(";Database=gsm;", ";Database=gsm_test;"));
+            File.WriteAllText("GSM.ini", OwnDatabase(File.ReadAllText("GSM.ini")));
             CConfig.Open("GSM.ini");
             Slp();
         }
+
+        /// <summary>
+        /// The tests' copy of a settings file points at their own database, gsm_test.
+        /// </summary>
+        static string OwnDatabase(string settings) => settings.Replace(";Database=gsm;", ";Database=gsm_test;");
 
         static bool Listening(int port)
         {
@@ -73,7 +77,7 @@ namespace SHIPPING_LABEL_PRO.Tests
         /// </summary>
         public static void Slp(params string[] lines)
         {
-            string shipped = File.ReadAllText(Path.Combine(Dir, "SLP.ini.shipped")).Replace(";Database=gsm;", ";Database=gsm_test;");
+            string shipped = OwnDatabase(File.ReadAllText(Path.Combine(Dir, "SLP.ini.shipped")));
             File.WriteAllText(Path.Combine(Dir, "SLP.ini"), shipped + "\n" + string.Join("\n", lines) + "\n");
             Global.LoadConfig();
         }

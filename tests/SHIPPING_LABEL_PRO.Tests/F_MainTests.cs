@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -36,6 +39,65 @@ namespace SHIPPING_LABEL_PRO.Tests
                 }
             }
             finally { Ui.Slp(); }
+        }
+
+        /// <summary>
+        /// A press of the mouse on the button: the press and release go through the window's
+        /// message queue, as the display sends them.
+        /// </summary>
+        static void Press(Button button)
+        {
+            Type xplat = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI"), msg = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
+            MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            post.Invoke(null, new object[] { button.Handle, Enum.ToObject(msg, 0x201), (IntPtr)1, (IntPtr)0x50005 });
+            post.Invoke(null, new object[] { button.Handle, Enum.ToObject(msg, 0x202), IntPtr.Zero, (IntPtr)0x50005 });
+        }
+
+        /// <summary>
+        /// The program as it starts: an error in a screen (France Express, no phone) shows the
+        /// error dialog; after Ignore the screen is still open, and Abort quits the program.
+        /// </summary>
+        [Fact]
+        public void AnErrorInAScreenShowsTheErrorDialogAndTheProgramGoesOnUntilAbort()
+        {
+            List<string> seen = new List<string>();
+            Form answered = null;
+            Timer user = new Timer { Interval = 100 };
+            user.Tick += (s, e) =>
+            {
+                ThreadExceptionDialog error = Application.OpenForms.OfType<ThreadExceptionDialog>().SingleOrDefault();
+                if (error != null)
+                {
+                    if (error == answered) return;
+                    answered = error;
+                    seen.Add(string.Join(" ", error.Controls.Cast<Control>().Select(c => c.Text)));
+                    Press(error.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == (seen.Count == 1 ? "Ignore" : "Abort")));
+                    return;
+                }
+                F_Label_FRANCE_EXPRESS screen = Application.OpenForms.OfType<F_Label_FRANCE_EXPRESS>().SingleOrDefault();
+                if (screen == null)
+                {
+                    ((ToolStripMenuItem)Application.OpenForms.OfType<F_Main>().Single().m_Menu.Items[0]).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "FRANCE EXPRESS").PerformClick();
+                    return;
+                }
+                Ui.Type(screen, "textBoxName", "Jean Dupont");
+                Ui.Type(screen, "textBoxAdress", "12 rue de la République");
+                Ui.Type(screen, "textBoxCity", "Lyon");
+                Ui.Type(screen, "textBoxZipCode", "69003");
+                Ui.Type(screen, "textBoxWeight", "3");
+                Press(Ui.Get<Button>(screen, "buttonPrint"));
+            };
+            FieldInfo handlers = typeof(Application).GetField("ThreadException", BindingFlags.NonPublic | BindingFlags.Static);
+            try
+            {
+                user.Start();
+                typeof(F_Main).Assembly.GetType("SHIPPING_LABEL_PRO.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                // Ignore left the screen open: "Imprimer" was pressed on it again.
+                Assert.Equal(2, seen.Count);
+                Assert.All(seen, d => Assert.Contains("Index and length must refer to a location within the string", d));
+            }
+            // The program's handler goes with it: in the other tests an error is thrown to the test.
+            finally { user.Dispose(); handlers.SetValue(null, null); }
         }
     }
 }

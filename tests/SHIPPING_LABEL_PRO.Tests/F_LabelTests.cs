@@ -16,7 +16,7 @@ namespace SHIPPING_LABEL_PRO.Tests
 
         static bool Palette(Form f) => Ui.Get<CheckBox>(f, "checkBoxPalette").Checked;
 
-        static void Receiver(Form f)
+        internal static void Receiver(Form f)
         {
             Ui.Type(f, "textBoxName", "Jean Dupont");
             Ui.Type(f, "textBoxPhoneNumber", "0612345678");

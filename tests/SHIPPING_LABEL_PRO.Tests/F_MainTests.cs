@@ -80,11 +80,8 @@ namespace SHIPPING_LABEL_PRO.Tests
                     ((ToolStripMenuItem)Application.OpenForms.OfType<F_Main>().Single().m_Menu.Items[0]).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "FRANCE EXPRESS").PerformClick();
                     return;
                 }
-                Ui.Type(screen, "textBoxName", "Jean Dupont");
-                Ui.Type(screen, "textBoxAdress", "12 rue de la République");
-                Ui.Type(screen, "textBoxCity", "Lyon");
-                Ui.Type(screen, "textBoxZipCode", "69003");
-                Ui.Type(screen, "textBoxWeight", "3");
+                F_LabelTests.Receiver(screen);
+                Ui.Type(screen, "textBoxPhoneNumber", "");
                 Press(Ui.Get<Button>(screen, "buttonPrint"));
             };
             FieldInfo handlers = typeof(Application).GetField("ThreadException", BindingFlags.NonPublic | BindingFlags.Static);

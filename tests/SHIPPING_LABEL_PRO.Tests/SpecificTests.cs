@@ -24,10 +24,6 @@ namespace SHIPPING_LABEL_PRO.Tests
         static void Manifest(string day, string tracking, string carrier) =>
             Db.Exec("INSERT INTO t_bordereau (dates, trackingNumber, transporteur, ref_commande) VALUES (" + day + ", @p0, @p1, '')", tracking, carrier);
 
-        /// <summary>
-        /// The text of a slip PDF the services return (uncompressed, Latin-1).
-        /// </summary>
-
         static CInfoFEG Feg(string carrier)
         {
             bool fe = carrier == "FRANCE_EXPRESS";
@@ -174,43 +170,32 @@ namespace SHIPPING_LABEL_PRO.Tests
             Assert.Equal(DateTime.Today, Pickup("DPD"));
         }
 
-        [Fact]
-        public void BordereauFranceExpressValidatesThatDaysFranceExpressParcelsThenMovesThePickupDate()
+        /// <summary>
+        /// A France Express or Geodis slip: only that day's parcels of its carrier are validated,
+        /// then that carrier's pickup date moves on and the other's stays.
+        /// </summary>
+        static void FegSlip(string carrier, string other, Action<LibGSM, CInfoFEG, DateTime> slip)
         {
-            string file = Ui.Label("DOC", "BORDEREAU_ENVOI_FRANCE_EXPRESS.pdf");
-            File.Delete(file);
-            Manifest("CURDATE()", "FE-T-1", "FRANCE_EXPRESS / SLP");
-            Manifest("CURDATE() - INTERVAL 1 DAY", "FE-T-2", "FRANCE_EXPRESS / SLP");
-            Manifest("CURDATE()", "GE-T-3", "GEODIS / SLP");
+            File.Delete(Ui.Label("DOC", "BORDEREAU_ENVOI_FRANCE_EXPRESS.pdf"));
+            Manifest("CURDATE()", carrier + "-1", carrier + " / SLP");
+            Manifest("CURDATE() - INTERVAL 1 DAY", carrier + "-2", carrier + " / SLP");
+            Manifest("CURDATE()", other + "-3", other + " / SLP");
 
-            Assert.Empty(Dialogs.Answer(() => Specific.BordereauFRANCE_EXPRESS(Gsm, Feg("FRANCE_EXPRESS"), DateTime.Now)));
+            Assert.Empty(Dialogs.Answer(() => slip(Gsm, Feg(carrier), DateTime.Now)));
 
-            string slip = Doc.Text("DOC", "BORDEREAU_ENVOI_FRANCE_EXPRESS.pdf");
-            Assert.Contains("FE-T-1", slip);
-            Assert.DoesNotContain("FE-T-2", slip);
-            Assert.DoesNotContain("GE-T-3", slip);
-            Assert.True(Pickup("FRANCE_EXPRESS") > DateTime.Today);
-            Assert.Equal(DateTime.Today, Pickup("GEODIS"));
+            string text = Doc.Text("DOC", "BORDEREAU_ENVOI_FRANCE_EXPRESS.pdf");
+            Assert.Contains(carrier + "-1", text);
+            Assert.DoesNotContain(carrier + "-2", text);
+            Assert.DoesNotContain(other + "-3", text);
+            Assert.True(Pickup(carrier) > DateTime.Today);
+            Assert.Equal(DateTime.Today, Pickup(other));
         }
 
         [Fact]
-        public void BordereauGeodisValidatesThatDaysGeodisParcelsThenMovesThePickupDate()
-        {
-            string file = Ui.Label("DOC", "BORDEREAU_ENVOI_FRANCE_EXPRESS.pdf");
-            File.Delete(file);
-            Manifest("CURDATE()", "GE-T-1", "GEODIS / SLP");
-            Manifest("CURDATE() - INTERVAL 1 DAY", "GE-T-2", "GEODIS");
-            Manifest("CURDATE()", "FE-T-3", "FRANCE_EXPRESS / SLP");
+        public void BordereauFranceExpressValidatesThatDaysFranceExpressParcelsThenMovesThePickupDate() => FegSlip("FRANCE_EXPRESS", "GEODIS", Specific.BordereauFRANCE_EXPRESS);
 
-            Assert.Empty(Dialogs.Answer(() => Specific.BordereauGEODIS(Gsm, Feg("GEODIS"), DateTime.Now)));
-
-            string slip = Doc.Text("DOC", "BORDEREAU_ENVOI_FRANCE_EXPRESS.pdf");
-            Assert.Contains("GE-T-1", slip);
-            Assert.DoesNotContain("GE-T-2", slip);
-            Assert.DoesNotContain("FE-T-3", slip);
-            Assert.True(Pickup("GEODIS") > DateTime.Today);
-            Assert.Equal(DateTime.Today, Pickup("FRANCE_EXPRESS"));
-        }
+        [Fact]
+        public void BordereauGeodisValidatesThatDaysGeodisParcelsThenMovesThePickupDate() => FegSlip("GEODIS", "FRANCE_EXPRESS", Specific.BordereauGEODIS);
 
         [Fact]
         public void ManuelLabelDpdPacksAndFinishesTheOrderOnTheDpdPickupDateAndTellsTheShop()

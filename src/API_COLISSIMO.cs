@@ -18,16 +18,15 @@ namespace SHIPPING_LABEL_PRO
     public class API_COLISSIMO
     {
         /// <summary>
-        /// Builds the generateLabel request body by string formatting. Values are inserted exactly
-        /// as given, with no JSON escaping, so a quote or backslash in an address field changes the
-        /// structure of the body.
+        /// Builds the generateLabel request body by string formatting. String values are inserted
+        /// JSON-escaped (JsonValues), so a quote or backslash in an address field stays in its value.
         /// </summary>
         public static string GetRequestJson(CInfoCOLISSIMO info)
         {
             DateTime d = DateTime.Now;
-            // The deposit date comes from the local clock, and month and day are not zero-padded:
-            // month 3 and day 5 give a string ending in "-3-5".
-            String strD = d.Year.ToString() + "-" + d.Month.ToString() + "-" + d.Day.ToString();
+            // The deposit date comes from the local clock, as year-month-day with month and day
+            // zero-padded: month 3 and day 5 give a string ending in "-03-05".
+            String strD = d.Year.ToString() + "-" + d.Month.ToString("00") + "-" + d.Day.ToString("00");
             // x and y are passed as the outputFormat offsets. Together with the fixed format
             // below, every label comes out as a 10x15 PDF at 300 dpi.
             int x = 1;
@@ -114,19 +113,33 @@ namespace SHIPPING_LABEL_PRO
                         ""field"": [{{
                             ""key"": ""PRINT_CUSTOMER_BARCODE"",
                             ""value"": ""1""
-                        }}],
-                        ""field"": [{{
+                        }}, {{
                             ""key"": ""CUSTOMER_BARCODE"",
                             ""value"": ""{29}""
                         }}]
                     }}
-                }}", contractNumber, password, x, y, outputFormat, productCode, strD, info.REFERENCE, info.REFERENCE,
+                }}", JsonValues(contractNumber, password, x, y, outputFormat, productCode, strD, info.REFERENCE, info.REFERENCE,
                 expediteurName, expediteurLine0, expediteurLine1, expediteurLine2, expediteurLine3, expediteurCountryCode, expediteurCity, expediteurZipCode, expediteurPhoneNumber,
                 destinataireLastName, destinataireFirstName, destinataireName, destinataireCompanyName, destinataireLine0, destinataireLine1, destinataireCountryCode, destinataireCity, destinatairezipCode, destinatairePhoneNumber,
-                destinataireMobileNumber, info.REFERENCE);
+                destinataireMobileNumber, info.REFERENCE));
 
             return json;
 		}
+
+        /// <summary>
+        /// The values for a request body's string.Format, each string JSON-escaped without its
+        /// surrounding quotes (the template has them).
+        /// </summary>
+        static object[] JsonValues(params object[] values)
+        {
+            for (int i = 0; i < values.Length; i++)
+                if (values[i] is string s)
+                {
+                    string json = Newtonsoft.Json.JsonConvert.ToString(s);
+                    values[i] = json.Substring(1, json.Length - 2);
+                }
+            return values;
+        }
 
         /// <summary>
         /// Builds the body for generateBordereauByParcelsNumbers from already-issued parcel
@@ -236,6 +249,7 @@ namespace SHIPPING_LABEL_PRO
                     // is started and not awaited.
                     proc.StartInfo = new ProcessStartInfo { CreateNoWindow = true, Verb = "print", FileName = fileName }; //Source path is the path of the file and print is the verb for the process start info
                     Tools.ShellExecute(proc);
+                    proc.Dispose();
                 }
             }
             return numeroSuivi;
@@ -255,7 +269,7 @@ namespace SHIPPING_LABEL_PRO
                 return null;
             }
             DateTime d = DateTime.Now;
-            String strD = d.Year.ToString() + "-" + d.Month.ToString() + "-" + d.Day.ToString();
+            String strD = d.Year.ToString() + "-" + d.Month.ToString("00") + "-" + d.Day.ToString("00");
             int x = 1;
             int y = 2;
             string outputFormat = "PDF_10x15_300dpi";
@@ -358,16 +372,15 @@ namespace SHIPPING_LABEL_PRO
                         ""field"": [{{
                             ""key"": ""PRINT_CUSTOMER_BARCODE"",
                             ""value"": ""1""
-                        }}],
-                        ""field"": [{{
+                        }}, {{
                             ""key"": ""CUSTOMER_BARCODE"",
                             ""value"": ""{30}""
                         }}]
                     }}
-                }}", CConfig.m_COLISSIMO_CONTRACT_NUMBER, CConfig.m_COLISSIMO_PASSWORD, x, y, outputFormat, productCode, strD, ref_commande, ref_commande,
+                }}", JsonValues(CConfig.m_COLISSIMO_CONTRACT_NUMBER, CConfig.m_COLISSIMO_PASSWORD, x, y, outputFormat, productCode, strD, ref_commande, ref_commande,
                 expediteurName, expediteurLine0, expediteurLine1, expediteurLine2, expediteurLine3, expediteurCountryCode, expediteurCity, expediteurZipCode, expediteurPhoneNumber,
                 destinataireLastName, destinataireFirstName, destinataireName, destinataireCompanyName, destinataireLine0, destinataireLine1, destinataireCountryCode, destinataireCity, destinatairezipCode, destinataireLandLineNumber,
-                destinatairePhoneNumber, destinataireMobileNumber, ref_commande);
+                destinatairePhoneNumber, destinataireMobileNumber, ref_commande));
 
             return json;
         }
@@ -429,6 +442,7 @@ namespace SHIPPING_LABEL_PRO
                     Process proc = new Process();
                     proc.StartInfo = new ProcessStartInfo { CreateNoWindow = true, Verb = "print", FileName = fileName }; //Source path is the path of the file and print is the verb for the process start info
                     Tools.ShellExecute(proc);
+                    proc.Dispose();
                 }
 
             }

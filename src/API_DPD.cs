@@ -159,11 +159,10 @@ namespace SHIPPING_LABEL_PRO
                     request.receiverinfo = new AddressInfo();
                     request.receiverinfo.name2 = info.receiverShippingCompany;
                 }
-                // When a billing company is set, this replaces receiverinfo entirely, so any name2
-                // set just above is dropped.
+                // A billing company goes beside the shipping company in the same receiverinfo.
                 if (info.billingCompany != "")
                 {
-                    request.receiverinfo = new AddressInfo();
+                    if (request.receiverinfo == null) request.receiverinfo = new AddressInfo();
                     request.receiverinfo.name3 =info.billingCompany;
                 }
                 request.receiveraddress.countryPrefix = info.receiverAdressCountryPrefix;
@@ -228,10 +227,10 @@ namespace SHIPPING_LABEL_PRO
         }
 
         /// <summary>
-        /// Appends that day's shipments for one customer number to m_LstBordereauDPD. Errors only
-        /// show a message, and the list keeps any entries added before the failure.
+        /// Appends that day's shipments for one customer number to m_LstBordereauDPD. On an error
+        /// it shows a message, empties the list and returns false, so that no slip is made.
         /// </summary>
-        public static void GetShippingForDpd(CInfoDPD info, DateTime dt, int customerNumber)
+        public static bool GetShippingForDpd(CInfoDPD info, DateTime dt, int customerNumber)
         {
             UserCredentials userCredentials = new UserCredentials();
             userCredentials.userid = info.USER_ID;
@@ -266,7 +265,10 @@ namespace SHIPPING_LABEL_PRO
             }catch(Exception ex)
             {
                 MessageBox.Show("Erreur lors de la génération du bordereau DPD : \r\n" + ex.Message);
+                m_LstBordereauDPD.Clear();
+                return false;
             }
+            return true;
           
         }
 
@@ -313,8 +315,8 @@ namespace SHIPPING_LABEL_PRO
         {
             // Only the B2B customer number is queried here. The list must be filled before the
             // spreadsheet is generated.
-            GetShippingForDpd(info,dt,info.CUSTOMER_NUMBER_BTOB);
-            GenerateExcelBordereauDPD();
+            if (GetShippingForDpd(info,dt,info.CUSTOMER_NUMBER_BTOB))
+                GenerateExcelBordereauDPD();
         }
 
     }

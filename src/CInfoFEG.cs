@@ -54,12 +54,12 @@ namespace SHIPPING_LABEL_PRO
 
             string data = JsonConvert.SerializeObject(obj);
             // The same serialized string is hashed and sent, so the body must not be re-serialized
-            // in between. ID is passed in the language slot; LANG is not used.
-            string hash_code = GetHash (info.API_KEY, info.ID, timestamp, info.ID, service, data);
+            // in between.
+            string hash_code = GetHash (info.API_KEY, info.ID, timestamp, info.LANG, service, data);
 
-            // Header value is "id;timestamp;id;hash", built from the same timestamp that was
+            // Header value is "id;timestamp;lang;hash", built from the same timestamp that was
             // hashed.
-            string service_value = info.ID + ";" + timestamp.ToString() + ";" + info.ID + ";" + hash_code;
+            string service_value = info.ID + ";" + timestamp.ToString() + ";" + info.LANG + ";" + hash_code;
             var response = ExecuteRequest(client, "/" + service, info.SERVICE_HEADER_NAME, service_value, data);
 
             // Any status other than 200 OK yields null, and the response body is discarded.
@@ -103,20 +103,19 @@ namespace SHIPPING_LABEL_PRO
 
         /// <summary>
         /// Numbers starting 01 to 05 are cleared so no SMS notification is requested for them.
-        /// Throws on a phone shorter than two characters.
         /// </summary>
         static string TransformSmsNotificationDestinataire (string phone)
         {
             string temp = phone;
-            if( phone.Substring(0,2) == "01")
+            if( phone.StartsWith("01"))
                 temp = "";
-            if (phone.Substring(0, 2) == "02")
+            if (phone.StartsWith("02"))
                 temp = "";
-            if (phone.Substring(0, 2) == "03")
+            if (phone.StartsWith("03"))
                 temp = "";
-            if (phone.Substring(0, 2) == "04")
+            if (phone.StartsWith("04"))
                 temp = "";
-            if (phone.Substring(0, 2) == "05")
+            if (phone.StartsWith("05"))
                 temp = "";
 
             return temp;
@@ -160,8 +159,8 @@ namespace SHIPPING_LABEL_PRO
 
                 Expediteur m_Expediteur = new Expediteur(info.EXPEDITEUR_NAME, info.EXPEDITEUR_ADRESSE_1, info.EXPEDITEUR_ZIP_CODE, info.EXPEDITEUR_CITY, info.EXPEDITEUR_COUNTRY_CODE);
 
-                // Month and day are not zero-padded: 5 March 2024 gives "2024-3-5".
-                string today = moment.Year.ToString() + "-" + moment.Month.ToString() + "-" + moment.Day.ToString();
+                // Year-month-day, as GetDateForFEG gives it: 5 March 2024 gives "2024-03-05".
+                string today = moment.Year.ToString() + "-" + moment.Month.ToString("00") + "-" + moment.Day.ToString("00");
                 if (myDate != null)
                     today = myDate;
 
@@ -212,6 +211,7 @@ namespace SHIPPING_LABEL_PRO
                         FileName = path
                     };
                     Tools.ShellExecute(process);
+                    process.Dispose();
                 }
             }
 
@@ -228,7 +228,12 @@ namespace SHIPPING_LABEL_PRO
             RootObjectValidation rootValidation = new RootObjectValidation(lstNoSuivi);
             var data = ExecuteRequest(info, client, info.SERVICE_LIST_VALIDATION, rootValidation);
 
-            // A failed request leaves data null, and deserializing null throws here.
+            // A failed request leaves data null: nothing is saved or opened.
+            if (data == null)
+            {
+                MessageBox.Show("Impossible de générer le bordereau, veuillez contacter le support");
+                return;
+            }
             Reponse reponse = JsonConvert.DeserializeObject<Reponse>(data);
             string base64 = reponse.contenu.docBordereau.contenu;
 
@@ -422,43 +427,41 @@ public class Destinataire
         nomContact = m_NomContact;
         email = m_Email;
         indTelMobile = m_IndTelMobile;
-        // Spaces are stripped before the prefix tests, so "01 23" is read as "0123". Numbers
-        // shorter than two characters throw, as do those shorter than four that match no two-digit
-        // prefix.
+        // Spaces are stripped before the prefix tests, so "01 23" is read as "0123".
         m_TelMobile = m_TelMobile.Replace (" ", "");
         // Numbers starting 01 to 05 or 09 are treated as landlines: stored as fixed, with mobile
         // left empty.
-        if (m_TelMobile.Substring (0, 2) == "01")
+        if (m_TelMobile.StartsWith("01"))
         {
             telFixe = m_TelMobile;
             telMobile = "";
         }
-        else if (m_TelMobile.Substring(0, 2) == "02")
+        else if (m_TelMobile.StartsWith("02"))
         {
             telFixe = m_TelMobile;
             telMobile = "";
         }
-        else if (m_TelMobile.Substring(0, 2) == "03")
+        else if (m_TelMobile.StartsWith("03"))
         {
             telFixe = m_TelMobile;
             telMobile = "";
         }
-        else if (m_TelMobile.Substring(0, 2) == "04")
+        else if (m_TelMobile.StartsWith("04"))
         {
             telFixe = m_TelMobile;
             telMobile = "";
         }
-        else if (m_TelMobile.Substring(0, 2) == "05")
+        else if (m_TelMobile.StartsWith("05"))
         {
             telFixe = m_TelMobile;
             telMobile = "";
         }
-        else if (m_TelMobile.Substring(0, 2) == "09")
+        else if (m_TelMobile.StartsWith("09"))
         {
             telFixe = m_TelMobile;
             telMobile = "";
         }
-        else if (m_TelMobile.Substring (0, 4) == "+331")
+        else if (m_TelMobile.StartsWith("+331"))
         {
             // "+331..." becomes "01..." and the international prefix is dropped, since the number
             // is now in national form.
@@ -467,28 +470,28 @@ public class Destinataire
             telMobile = "";
             indTelMobile = "";
         }
-        else if (m_TelMobile.Substring(0, 4) == "+332")
+        else if (m_TelMobile.StartsWith("+332"))
         {
             m_TelMobile = m_TelMobile.Replace("+33", "0");
             telFixe = m_TelMobile;
             telMobile = "";
             indTelMobile = "";
         }
-        else if (m_TelMobile.Substring(0, 4) == "+333")
+        else if (m_TelMobile.StartsWith("+333"))
         {
             m_TelMobile = m_TelMobile.Replace("+33", "0");
             telFixe = m_TelMobile;
             telMobile = "";
             indTelMobile = "";
         }
-        else if (m_TelMobile.Substring(0, 4) == "+334")
+        else if (m_TelMobile.StartsWith("+334"))
         {
             m_TelMobile = m_TelMobile.Replace("+33", "0");
             telFixe = m_TelMobile;
             telMobile = "";
             indTelMobile = "";
         }
-        else if (m_TelMobile.Substring(0, 4) == "+335")
+        else if (m_TelMobile.StartsWith("+335"))
         {
             m_TelMobile = m_TelMobile.Replace("+33", "0");
             telFixe = m_TelMobile;

@@ -70,8 +70,9 @@ namespace SHIPPING_LABEL_PRO
             if (ret != 0)
                 return;
 
-            // The converter writes the CSV to CExcelDoc.m_CSV_FILE, not to the chosen path.
-            StreamReader sr = new StreamReader(CExcelDoc.m_CSV_FILE, System.Text.Encoding.UTF8);
+            // The converter writes the CSV to CExcelDoc.m_CSV_FILE, not to the chosen path. The
+            // reader is disposed on leaving, also when a line throws, so the file is not left locked.
+            using StreamReader sr = new StreamReader(CExcelDoc.m_CSV_FILE, System.Text.Encoding.UTF8);
 
             List<CComparatif> liste = new List<CComparatif>();
             string req;

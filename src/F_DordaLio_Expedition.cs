@@ -230,9 +230,13 @@ namespace SHIPPING_LABEL_PRO
                             // added.
                             string queryComp = "SELECT Ref4 FROM t_produits WHERE Reference = '" + EscapeSql(kvp2.Key) + "'";
                             object retComp = m_GSM.GetValue(queryComp);
-                            // Dictionary.Add throws if the key is already present. The same Ref4
-                            // therefore cannot come both from two kits and from a plain line.
-                            result.Add(retComp.ToString(), kvp2.Value);
+                            // A component with no product keeps its Reference. The same Ref4 from
+                            // two kits, or from a kit and a plain line, is counted on one line.
+                            string ref4 = retComp == null ? kvp2.Key : retComp.ToString();
+                            if (result.ContainsKey(ref4))
+                                result[ref4] += kvp2.Value;
+                            else
+                                result.Add(ref4, kvp2.Value);
                         }
 
                     }
@@ -240,7 +244,10 @@ namespace SHIPPING_LABEL_PRO
                     {
                         // A line with no t_compos row is not a kit and keeps its own key and
                         // quantity.
-                        result.Add(kvp.Key, kvp.Value);
+                        if (result.ContainsKey(kvp.Key))
+                            result[kvp.Key] += kvp.Value;
+                        else
+                            result.Add(kvp.Key, kvp.Value);
                     }
                 }
 
@@ -993,7 +1000,11 @@ namespace SHIPPING_LABEL_PRO
                     DICT_WITH_CONTENT.Clear();
                     DICT_TO_OUT.Clear();
                     DICT_TO_OUT_WITH_EAN.Clear();
+                    // A failed label leaves m_RefInProgress stripped to its first order number:
+                    // the whole reference is put back for EndOrder and FINISH_ORDER_OK.
+                    string refInProgress = m_RefInProgress;
                     Dictionary<string, string> dico_label = this.LABEL_TRANSPORTEUR();
+                    m_RefInProgress = refInProgress;
                     KeyValuePair<string, string> mylabel = new KeyValuePair<string, string>();
                     foreach (KeyValuePair<string, string> kvp in dico_label)
                     {

@@ -149,16 +149,16 @@ namespace SHIPPING_LABEL_PRO
             /// On récupére le nb d'étiquettes demandé
             int nbEtiquette = Tools.ConvToInt(nudNbEtiquette.Value);
             if (nbEtiquette == 0)                       nbEtiquette = 1;
-            // A count of 0 becomes 1, and so does any count above 5: 7 requested labels yield 1,
-            // not 5. The accepted range sent to the carrier is 1 to 5.
-            if (nbEtiquette > 5) nbEtiquette = 1;
+            // A count of 0 becomes 1, and any count above 5 becomes 5: 7 requested labels yield
+            // 5. The accepted range sent to the carrier is 1 to 5.
+            if (nbEtiquette > 5) nbEtiquette = 5;
             /// On récupère la palette ou non
             bool palette = checkBoxPalette.Checked;
             /// On génère l'étiquette
             string resultat = "";
             // The BRIVOTOR setup passes a shipping date read from the shop database and updates the
             // order afterwards; other setups only display the tracking number. On an empty result
-            // this branch shows no message.
+            // both show the screen's message.
             if (CConfig.CustomSLP == CConfig.OEM_SLP.BRIVOTOR)
             {
                 // Global.m_FEG is zeroed before each label in this setup, so a value left by an
@@ -168,9 +168,9 @@ namespace SHIPPING_LABEL_PRO
                 if (resultat != null && resultat != "")
                 {
                     // Runs only when the carrier returned a non-empty tracking number, so an order
-                    // is marked as shipped only after its label exists. The reference text must
-                    // parse as an integer order id for this update.
-                    API_OXATIS.UpdateProgressStateExpedieFranceExpress(Tools.ConvToInt(comboBoxReference.Text), resultat);
+                    // is marked as shipped only after its label exists. The shop's order id is the
+                    // part before any '#', as for the lookup.
+                    API_OXATIS.UpdateProgressStateExpedieFranceExpress(Tools.ConvToInt(comboBoxReference.Text.Split('#')[0]), resultat);
                     // The order is finished with the same tracking number, then the form is
                     // cleared for the next order; in this setup the tracking number is never shown
                     // in its text box.
@@ -178,6 +178,8 @@ namespace SHIPPING_LABEL_PRO
                     ResetDestinataire();
                     comboBoxReference.Focus();
                 }
+                else
+                    MessageBox.Show("Impossible de générer l'étiquette FRANCE EXPRESS, veuillez contacter le support");
             }
             else
             {

@@ -125,13 +125,13 @@ namespace SHIPPING_LABEL_PRO
             CInfoFEG conf = GetConf();
             Int32 nb = Tools.ConvToInt(this.nudNbEtiquette.Value);
 
-            // The label count is kept within 1..5. Zero becomes 1, and anything above 5 also falls
-            // back to 1 rather than to 5, so 7 prints a single label.
+            // The label count is kept within 1..5. Zero becomes 1, and anything above 5 becomes 5,
+            // so 7 prints five labels.
             if (nb == 0) 
                 nb = 1;
 
             if (nb > 5) 
-                nb = 1;
+                nb = 5;
 
             Boolean palet = this.checkBoxPalette.Checked;
             Boolean caisse = this.checkBoxCaisse.Checked;
@@ -141,18 +141,22 @@ namespace SHIPPING_LABEL_PRO
             {
                 tr = API_FEG.GenerateLabel(conf, palet, nb, Specific.GetDateForFEG(m_GSM, "GEODIS"), caisse);
 
-                // On a null or empty tracking number nothing is updated, no message appears in
-                // this branch, and the fields stay as entered.
+                // On a null or empty tracking number nothing is updated, the screen's message
+                // appears, and the fields stay as entered.
                 if ((tr != null) && (tr!=""))
                 {
-                    // The reference text must convert to an integer order number for the shop
-                    // update. These two calls and ResetDestinataire must keep this order, because
-                    // the reset clears comboBoxReference, which both calls read.
-                    API_OXATIS.UpdateProgressStateExpedieGeodis(Tools.ConvToInt(this.comboBoxReference.Text), tr);
+                    // The shop's order number is the part before any '#', as for the lookup. These
+                    // two calls and ResetDestinataire must keep this order, because the reset
+                    // clears comboBoxReference, which both calls read.
+                    API_OXATIS.UpdateProgressStateExpedieGeodis(Tools.ConvToInt(this.comboBoxReference.Text.Split('#')[0]), tr);
                     // GetDateForFEG is called again here rather than reused from the label call.
                     Specific.FINISH_ORDER_OK(m_GSM, this.comboBoxReference.Text, tr, "GEODIS / SLP", Specific.GetDateForFEG(m_GSM, "GEODIS"), archive: true, output: false);
                     ResetDestinataire();
                     this.comboBoxReference.Focus();
+                }
+                else
+                {
+                    System.Windows.Forms.MessageBox.Show("Impossible de générer l'étiquette GEODIS, veuillez contacter le support");
                 }
             }
             else
@@ -165,8 +169,6 @@ namespace SHIPPING_LABEL_PRO
                 }
                 else
                 {
-                    // This message is shown only outside SPECIFIC_BELNOLIA. The other branch is
-                    // silent on failure.
                     System.Windows.Forms.MessageBox.Show("Impossible de générer l'étiquette GEODIS, veuillez contacter le support");
                 }
             }

@@ -312,7 +312,7 @@ namespace SHIPPING_LABEL_PRO
 
         /// <summary>
         /// Fetches shipments for both DPD customer numbers before building the single spreadsheet.
-        /// Only after that is the DPD pickup date advanced.
+        /// Only after that is the DPD pickup date advanced. When a fetch fails, neither is done.
         /// </summary>
         public static void BordereauDPD(LibGSM m_GSM, DateTime dt)
         {
@@ -321,8 +321,8 @@ namespace SHIPPING_LABEL_PRO
             info.PASSWORD = CConfig.m_DPD_PASSWORD;
             info.CUSTOMER_CENTER_NUMBER = CConfig.m_DPD_CUSTOMER_CENTER_NUMBER;
 
-            API_DPD.GetShippingForDpd(info, dt, CConfig.m_DPD_CUSTOMER_NUMBER_BTOB);
-            API_DPD.GetShippingForDpd(info, dt, CConfig.m_DPD_CUSTOMER_NUMBER_RELAIS);
+            if (!API_DPD.GetShippingForDpd(info, dt, CConfig.m_DPD_CUSTOMER_NUMBER_BTOB)
+                || !API_DPD.GetShippingForDpd(info, dt, CConfig.m_DPD_CUSTOMER_NUMBER_RELAIS)) return;
             API_DPD.GenerateExcelBordereauDPD();
 
             IncrementDateEnlevementBordereau(m_GSM, "DPD");

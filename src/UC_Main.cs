@@ -71,14 +71,14 @@ namespace SHIPPING_LABEL_PRO
 
         private void UC_Main_Load(object sender, EventArgs e)
         {
-            // The order matters. The printer list is filled before LoadConf so the saved printer
-            // name can be matched against the installed items.
+            // The order matters. The printer and prefix lists are filled before LoadConf so the
+            // saved printer name and shipper prefix are not cleared afterwards.
             m_Session.Open("SLG.ini");
             CConfig.Open("GSM.ini");
             LoadComboBoxPrinter();
+            LoadPrefixComboBox();
             LoadConf();
             CheckFolder();
-            LoadPrefixComboBox();
             ShipperControl(false);
             SpecificDisplay();
             // CConfig.Connection comes from the GSM.ini file opened above, so that Open call must
@@ -274,7 +274,7 @@ namespace SHIPPING_LABEL_PRO
             infoDpd.CUSTOMER_NUMBER_BTOB = Tools.ConvToInt(DPD_CustomerNumberBtoB.Text);
 
             //Shipper Info
-            infoDpd.EXPEDITEUR_NAME = "";
+            infoDpd.EXPEDITEUR_NAME = SHIPPER_Name.Text;
             infoDpd.EXPEDITEUR_COUNTRY_PREFIX = SHIPPER_CountryPrefix.Text;
             infoDpd.EXPEDITEUR_CITY = SHIPPER_City.Text;
             infoDpd.EXPEDITEUR_ZIP_CODE = SHIPPER_ZipCode.Text;

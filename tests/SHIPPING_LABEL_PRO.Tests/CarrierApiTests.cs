@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using Newtonsoft.Json.Linq;
 using SoltiLib;
@@ -81,6 +82,12 @@ namespace SHIPPING_LABEL_PRO.Tests
     {
         public ApiColissimoTests() { Ui.Init(); }
 
+        /// <summary>
+        /// The keys of a label request's fields: the printed customer barcode asked for, and its value.
+        /// </summary>
+        static void AsksTheCustomerBarcode(string json) =>
+            Assert.Equal(new[] { "PRINT_CUSTOMER_BARCODE", "CUSTOMER_BARCODE" }, JObject.Parse(json)["fields"]["field"].Select(f => (string)f["key"]));
+
         [Fact]
         public void GenerateLabelReturnsTheServicesParcelNumberAndSavesTheLabelUnderIt()
         {
@@ -102,6 +109,7 @@ namespace SHIPPING_LABEL_PRO.Tests
             Assert.Contains("Destinataire : Martin Anne", label);
             Assert.Contains("Reference : CMD-C1", label);
             Assert.False(File.Exists(Ui.Label("COLISSIMO_LABEL", "TEMP_LABEL.pdf")));
+            AsksTheCustomerBarcode(API_COLISSIMO.GetRequestJson(info));
         }
 
         [Fact]
@@ -141,6 +149,7 @@ namespace SHIPPING_LABEL_PRO.Tests
             a = Address("7403");
             Assert.Equal(("0612345678", ""), ((string)a["mobileNumber"], (string)a["phoneNumber"]));
             Assert.Equal("Garage Durand", (string)a["lastName"]);
+            AsksTheCustomerBarcode(API_COLISSIMO.GetRequestJsonDordaLio("7401"));
         }
 
         [Fact]
@@ -222,6 +231,14 @@ namespace SHIPPING_LABEL_PRO.Tests
             Assert.Contains(caisse + " : Martin Anne, 69003 Lyon, 45 kg, réf. 7501", slip);
             Assert.Contains(colis + " : Martin Anne, 69003 Lyon, 3 kg, réf. CMD-F3", slip);
             Assert.Contains("Poids total : 48 kg", slip);
+
+            // A validation the service refuses (here a wrong key): a message, no slip.
+            Doc.Delete("DOC", "BORDEREAU_ENVOI_FRANCE_EXPRESS.pdf");
+            CInfoFEG refused = Info("");
+            refused.API_KEY = "mauvaise";
+            List<string> seen = Dialogs.Answer(() => API_FEG.GenerateBordereau(refused, new List<string> { colis }), "OK");
+            Assert.Contains("Impossible de générer le bordereau", Assert.Single(seen));
+            Assert.False(File.Exists(Ui.Label("DOC", "BORDEREAU_ENVOI_FRANCE_EXPRESS.pdf")));
         }
     }
 }

@@ -392,6 +392,28 @@ namespace SHIPPING_LABEL_PRO.Tests
         }
 
         [Fact]
+        public void FinishOnAGroupedOrderWhoseLabelFailsStillFinishesEveryOrderOfTheGroup()
+        {
+            Db.Clear();
+            OrderOfTwoItems("1001_1002");
+            Db.Order("1001", "A-100", 2);
+            Db.Order("1002", "B-200", 1);
+            Shop.Fill();
+            using (Form f = Open())
+            {
+                Choose(f, "rbLabelCOLISSIMO");
+                ScanOrder(f, "1001_1002");
+                ScanProduct(f, EanA);
+
+                // The shop doesn't have order 1001: no label.
+                Assert.Equal(3, Click(f, "buttonFinish", "Yes", "OK", "OK").Count);
+                Assert.Equal("Ordine 1001_1002 preparato", Ui.Text(f, "labelSuccess"));
+                Assert.Equal(1, Rows("t_commandes_belnolia_archive", "1001"));
+                Assert.Equal(1, Rows("t_commandes_belnolia_archive", "1002"));
+            }
+        }
+
+        [Fact]
         public void TheFranceExpressLabelHasThePalettesChosen()
         {
             Db.Clear();
@@ -520,12 +542,20 @@ namespace SHIPPING_LABEL_PRO.Tests
             Db.Exec("INSERT INTO t_compos (composition, composant, nombre) VALUES ('KIT-1', @p0, 3), ('KIT-1', @p1, 1)", EanA, EanB);
             Db.Order("1001", "KIT-1", 2);
             Db.Order("1001", "C-300", 1);
+            // A second kit shares A-100 with the first and C-300 with the order's own line; one of
+            // its components has no product.
+            Db.Exec("INSERT INTO t_compos (composition, composant, nombre) VALUES ('KIT-2', @p0, 1), ('KIT-2', @p1, 2), ('KIT-2', '3700000000099', 1)", EanA, EanC);
+            Db.Order("1002", "KIT-2", 1);
             using (Form f = Open())
             {
                 Assert.Empty(ScanOrder(f, "1001"));
                 Assert.Equal(new[] { "A-100#6", "B-200#2", "C-300#1" }, ToScan(f));
                 Assert.Empty(ScanProduct(f, EanB));
                 Assert.Equal(new[] { "A-100#6", "B-200#1", "C-300#1" }, ToScan(f));
+
+                Ui.Click(f, "buttonReset");
+                Assert.Empty(ScanOrder(f, "1001_1002"));
+                Assert.Equal(new[] { "A-100#7", "B-200#2", "C-300#3", "3700000000099#1" }, ToScan(f));
             }
         }
 

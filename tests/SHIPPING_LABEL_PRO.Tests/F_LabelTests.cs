@@ -40,6 +40,12 @@ namespace SHIPPING_LABEL_PRO.Tests
             Assert.Matches("^[0-9]+$", tracking);
             Assert.Contains("Compte " + account, Doc.Text("FRANCE_EXPRESS_LABEL", tracking + ".pdf"));
 
+            // No phone: a label all the same.
+            Ui.Type(f, "textBoxPhoneNumber", "");
+            Assert.Empty(Dialogs.Answer(() => Ui.Click(f, "buttonPrint")));
+            Assert.NotEqual(tracking, Ui.Text(f, "textBoxTrackingNumber"));
+            Assert.Matches("^[0-9]+$", Ui.Text(f, "textBoxTrackingNumber"));
+
             Ui.Type(f, "textBoxZipCode", "");
             List<string> seen = Dialogs.Answer(() => Ui.Click(f, "buttonPrint"), "OK", "OK");
             Assert.Equal(2, seen.Count);
@@ -49,8 +55,8 @@ namespace SHIPPING_LABEL_PRO.Tests
 
         /// <summary>
         /// Order setup: the list from t_adresse_transporteur and choosing from it; Enter on a
-        /// blocked order, then on a shop order; "Imprimer" labels, tells the shop, finishes the
-        /// order on the carrier's pickup date and clears the form.
+        /// blocked order, then on a shop order's second parcel (4242#2); "Imprimer" labels, tells
+        /// the shop's order 4242, finishes the order on the carrier's pickup date and clears the form.
         /// </summary>
         static void PrintForOrder(Form f, string carrier, int state, string weight)
         {
@@ -65,20 +71,20 @@ namespace SHIPPING_LABEL_PRO.Tests
             Assert.Contains("Ordine bloccato", Assert.Single(seen));
             Assert.Equal("", reference.Text);
 
-            Assert.Empty(Dialogs.Answer(() => Ui.Type(f, "comboBoxReference", "4242", enter: true)));
+            Assert.Empty(Dialogs.Answer(() => Ui.Type(f, "comboBoxReference", "4242#2", enter: true)));
             Assert.Equal(new[] { "Martin SARL", "Martin Anne", "+33 6 12 34 56 78", "12 rue de la République", "Lyon", "69003", weight },
                 new[] { Ui.Text(f, "textBoxSociete"), Ui.Text(f, "textBoxName"), Ui.Text(f, "textBoxPhoneNumber"), Ui.Text(f, "textBoxAdress"), Ui.Text(f, "textBoxCity"), Ui.Text(f, "textBoxZipCode"), Ui.Text(f, "textBoxWeight") });
 
             Assert.Empty(Dialogs.Answer(() => Ui.Click(f, "buttonPrint")));
-            List<object> row = Db.Rows("SELECT trackingNumber, dates FROM t_bordereau WHERE ref_commande = '4242' AND transporteur = @p0", carrier);
+            List<object> row = Db.Rows("SELECT trackingNumber, dates FROM t_bordereau WHERE ref_commande = '4242#2' AND transporteur = @p0", carrier);
             Assert.Equal(2, row.Count);
             Assert.Equal(new DateTime(2030, 1, 7), row[1]);
             string tracking = (string)row[0];
             Assert.True(File.Exists(Ui.Label("FRANCE_EXPRESS_LABEL", tracking + ".pdf")));
             Assert.Equal(state, (int)Shop.LastLog(4242)["ProgressStateID"]);
             Assert.Contains(tracking, (string)Shop.LastLog(4242)["Comment"]);
-            Assert.Equal(1, Db.Count("SELECT COUNT(*) FROM t_commandes_belnolia_archive WHERE ref_commande = '4242' AND statut LIKE 'Envoyé le%'"));
-            Assert.Equal(0, Db.Count("SELECT COUNT(*) FROM t_commandes_belnolia WHERE ref_commande = '4242'"));
+            Assert.Equal(1, Db.Count("SELECT COUNT(*) FROM t_commandes_belnolia_archive WHERE ref_commande = '4242#2' AND statut LIKE 'Envoyé le%'"));
+            Assert.Equal(0, Db.Count("SELECT COUNT(*) FROM t_commandes_belnolia WHERE ref_commande = '4242#2'"));
             Assert.Equal(new[] { "", "", "" }, new[] { reference.Text, Ui.Text(f, "textBoxName"), Ui.Text(f, "textBoxCity") });
         }
 
@@ -88,7 +94,7 @@ namespace SHIPPING_LABEL_PRO.Tests
             Db.Exec("INSERT INTO t_adresse_transporteur (reference, nom, telephone, mail, prefixPays, adresse, ville, codePostal, poids) VALUES " +
                 "('ATELIER-LYON', 'Atelier Lyon', '0478000000', 'atelier@example.fr', 'FR', '3 quai Rambaud', 'Lyon', '69002', '120')");
             Db.Exec("UPDATE t_bordereau_feg SET dateEnlevement = '2030-01-07'");
-            Db.Order("4242", "REF-A", 1);
+            Db.Order("4242#2", "REF-A", 1);
             Db.Order("4343", "REF-B", 1, statut: "Bloqué le 01/12/2026");
             Shop.Fill(Shop.Order(4242), Shop.Order(4343));
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -54,8 +55,8 @@ namespace SHIPPING_LABEL_PRO.Tests
         }
 
         /// <summary>
-        /// The program as it starts: an error in a screen (France Express, no phone) shows the
-        /// error dialog; after Ignore the screen is still open, and Abort quits the program.
+        /// The program as it starts: an error in a screen (France Express, its label folder gone)
+        /// shows the error dialog; after Ignore the screen is still open, and Abort quits the program.
         /// </summary>
         [Fact]
         public void AnErrorInAScreenShowsTheErrorDialogAndTheProgramGoesOnUntilAbort()
@@ -81,20 +82,21 @@ namespace SHIPPING_LABEL_PRO.Tests
                     return;
                 }
                 F_LabelTests.Receiver(screen);
-                Ui.Type(screen, "textBoxPhoneNumber", "");
                 Press(Ui.Get<Button>(screen, "buttonPrint"));
             };
             FieldInfo handlers = typeof(Application).GetField("ThreadException", BindingFlags.NonPublic | BindingFlags.Static);
+            string labels = Path.Combine(Ui.Dir, "FRANCE_EXPRESS_LABEL");
+            Directory.Move(labels, labels + ".away");
             try
             {
                 user.Start();
                 typeof(F_Main).Assembly.GetType("SHIPPING_LABEL_PRO.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
                 // Ignore left the screen open: "Imprimer" was pressed on it again.
                 Assert.Equal(2, seen.Count);
-                Assert.All(seen, d => Assert.Contains("Index and length must refer to a location within the string", d));
+                Assert.All(seen, d => Assert.Contains("FRANCE_EXPRESS_LABEL", d));
             }
             // The program's handler goes with it: in the other tests an error is thrown to the test.
-            finally { user.Dispose(); handlers.SetValue(null, null); }
+            finally { user.Dispose(); handlers.SetValue(null, null); Directory.Move(labels + ".away", labels); }
         }
     }
 }

@@ -125,6 +125,8 @@ namespace SHIPPING_LABEL_PRO.Tests
                 Assert.Matches("^[0-9]{14}$", tracking);
                 Assert.True(File.Exists(Ui.Label("DPD_LABEL", tracking + ".png")));
                 Assert.NotNull(Ui.Get<PictureBox>(f, "pictureBoxPreviewDPD").Image);
+                // The saved shipper's name goes with the shipment.
+                Assert.Equal("EXEMPLE SARL", f.m_Main.FillCInfoDPD().EXPEDITEUR_NAME);
             }
         }
 

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -54,7 +53,6 @@ namespace SHIPPING_LABEL_PRO.Tests
 
         static string[] Scanned(Form f) => Ui.Get<ListBox>(f, "listBoxArticleAlreadyScan").Items.Cast<object>().Select(o => o.ToString()).ToArray();
 
-
         /// <summary>
         /// Does the action with the desktop's xdg-open replaced by one that records what it was
         /// asked to open; returns that (null when nothing was opened).
@@ -100,7 +98,6 @@ namespace SHIPPING_LABEL_PRO.Tests
         }
 
         static void Choose(Form f, string radio) => Ui.Click(f, radio);
-
 
         static int Rows(string table, string reference) => Db.Count("SELECT COUNT(*) FROM " + table + " WHERE ref_commande = @p0", reference);
 
@@ -618,7 +615,6 @@ namespace SHIPPING_LABEL_PRO.Tests
                 Assert.Equal(new[] { "A-100#5", "B-200#1", "C-300#1" }, ToScan(f));
             }
         }
-
 
         [Fact]
         public void AScanCountsOnlyAgainstItsOwnItem()

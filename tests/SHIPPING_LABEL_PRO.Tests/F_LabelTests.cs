@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using SoltiLib;
 using Xunit;
@@ -12,7 +11,6 @@ namespace SHIPPING_LABEL_PRO.Tests
     public class F_LabelTests
     {
         public F_LabelTests() { Ui.Init(); Db.Clear(); }
-
 
         static bool Palette(Form f) => Ui.Get<CheckBox>(f, "checkBoxPalette").Checked;
 
@@ -26,7 +24,6 @@ namespace SHIPPING_LABEL_PRO.Tests
             Ui.Type(f, "textBoxZipCode", "69003");
             Ui.Type(f, "textBoxWeight", "3");
         }
-
 
         /// <summary>
         /// Standard setup: "Imprimer" shows the tracking number; a refused shipment gives the

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text;
 using ComponentFactory.Krypton.Toolkit;
 using GsmLib;
 using SoltiLib;

@@ -29,7 +29,6 @@ namespace SHIPPING_LABEL_PRO.Tests
 
         static void ShowSettings(F_Main f) => Ui.Get<TabControl>(f, "tabControl1").SelectedTab = Ui.Get<TabPage>(f, "tabPageSettings");
 
-
         static void Receiver(F_Main f, string name)
         {
             Ui.Type(f, "RECEIVER_Name", name);

@@ -426,7 +426,7 @@ namespace SHIPPING_LABEL_PRO
 
             // Both FRANCE_EXPRESS and GEODIS go through API_FEG. This flag is set before each call
             // to choose between them.
-            Global.m_FEG = 0;
+            Global.m_FEG = Global.m_ENUM_FEG.FEG_FRANCE_EXPRESS;
 
             // m_RefInProgress must already be reduced to one order number here, because it is also
             // parsed as an int for the status update.
@@ -448,7 +448,7 @@ namespace SHIPPING_LABEL_PRO
         public string GEODIS_LABEL(bool palette, int nbEtiquette, bool caisse, string oldRef = null)
         {
 
-            Global.m_FEG = 1;
+            Global.m_FEG = Global.m_ENUM_FEG.FEG_GEODIS;
 
 
 

@@ -161,9 +161,9 @@ namespace SHIPPING_LABEL_PRO
             // both show the screen's message.
             if (CConfig.CustomSLP == CConfig.OEM_SLP.BRIVOTOR)
             {
-                // Global.m_FEG is zeroed before each label in this setup, so a value left by an
-                // earlier call does not carry into this one.
-                Global.m_FEG = 0;
+                // Global.m_FEG is set to France Express before each label in this setup, so a value
+                // left by an earlier call does not carry into this one.
+                Global.m_FEG = Global.m_ENUM_FEG.FEG_FRANCE_EXPRESS;
                 resultat = API_FEG.GenerateLabel(feg, palette, nbEtiquette, Specific.GetDateForFEG(m_GSM, "FRANCE_EXPRESS"), false);
                 if (resultat != null && resultat != "")
                 {

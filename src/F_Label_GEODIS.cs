@@ -119,7 +119,7 @@ namespace SHIPPING_LABEL_PRO
         private void LABEL()
         {
             // Global.m_FEG is set before any label call in both branches.
-            Global.m_FEG = 1;
+            Global.m_FEG = Global.m_ENUM_FEG.FEG_GEODIS;
             // The configuration is read once here, so later edits to the fields do not reach this
             // call.
             CInfoFEG conf = GetConf();

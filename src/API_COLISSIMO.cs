@@ -57,7 +57,7 @@ namespace SHIPPING_LABEL_PRO
             // Only spaces are removed. Dots, dashes or a country prefix are passed through
             // unchanged.
             destinatairePhoneNumber = destinatairePhoneNumber.Replace(" ", "");
-            string destinataireMobileNumber = info.DESTINATAIRE_MAIL;
+            string destinataireEmail = info.DESTINATAIRE_MAIL;
             // Placeholder indexes are positional. Inserting a field means renumbering every later
             // index and keeping the argument list in the same order. REFERENCE is passed three
             // times: as orderNumber, as senderParcelRef and as the printed customer barcode.
@@ -121,7 +121,7 @@ namespace SHIPPING_LABEL_PRO
                 }}", JsonValues(contractNumber, password, x, y, outputFormat, productCode, strD, info.REFERENCE, info.REFERENCE,
                 expediteurName, expediteurLine0, expediteurLine1, expediteurLine2, expediteurLine3, expediteurCountryCode, expediteurCity, expediteurZipCode, expediteurPhoneNumber,
                 destinataireLastName, destinataireFirstName, destinataireName, destinataireCompanyName, destinataireLine0, destinataireLine1, destinataireCountryCode, destinataireCity, destinatairezipCode, destinatairePhoneNumber,
-                destinataireMobileNumber, info.REFERENCE));
+                destinataireEmail, info.REFERENCE));
 
             return json;
 		}
@@ -307,7 +307,7 @@ namespace SHIPPING_LABEL_PRO
             // Also handles a leading "33" without the plus. For example, "33612" becomes "0612".
             if (destinatairePhoneNumber.Length >= 2 && destinatairePhoneNumber.Substring(0, 2) == "33") destinatairePhoneNumber = "0" + destinatairePhoneNumber.Substring(2);
             destinatairePhoneNumber = destinatairePhoneNumber.Replace(" ", "");
-            string destinataireMobileNumber = info.email;
+            string destinataireEmail = info.email;
             string destinataireLandLineNumber = "";
             // Numbers starting with "09" are moved to the landline slot and the mobile slot is
             // left empty. Every other number stays in the mobile slot.
@@ -380,7 +380,7 @@ namespace SHIPPING_LABEL_PRO
                 }}", JsonValues(CConfig.m_COLISSIMO_CONTRACT_NUMBER, CConfig.m_COLISSIMO_PASSWORD, x, y, outputFormat, productCode, strD, ref_commande, ref_commande,
                 expediteurName, expediteurLine0, expediteurLine1, expediteurLine2, expediteurLine3, expediteurCountryCode, expediteurCity, expediteurZipCode, expediteurPhoneNumber,
                 destinataireLastName, destinataireFirstName, destinataireName, destinataireCompanyName, destinataireLine0, destinataireLine1, destinataireCountryCode, destinataireCity, destinatairezipCode, destinataireLandLineNumber,
-                destinatairePhoneNumber, destinataireMobileNumber, ref_commande));
+                destinatairePhoneNumber, destinataireEmail, ref_commande));
 
             return json;
         }

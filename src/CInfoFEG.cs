@@ -132,7 +132,7 @@ namespace SHIPPING_LABEL_PRO
             if (caisse)
                 info.WEIGHT = 45;
 
-            string pdfString = "";
+            string trackingNumber = "";
 
             var client = new RestClient(info.BASE_URL);
             string indTelMobile = GetIndTelMobile(info.DESTINATAIRE_PHONE);
@@ -181,8 +181,8 @@ namespace SHIPPING_LABEL_PRO
 
                     // Only the first returned shipment is examined; any non-empty error value
                     // aborts before the label is decoded.
-                    string m_pdf = messageError["contenu"]["listRetoursEnvois"][0]["msgErreurEnregistrement"].ToString();
-                    if (m_pdf != "")
+                    string msgErreur = messageError["contenu"]["listRetoursEnvois"][0]["msgErreurEnregistrement"].ToString();
+                    if (msgErreur != "")
                     {
                         string m_error = messageError["contenu"]["listRetoursEnvois"][0]["msgErreurEnregistrement"]["texte"].ToString();
                         MessageBox.Show("Impossible de générer l'étiquette : \r\n" + m_error);
@@ -192,16 +192,16 @@ namespace SHIPPING_LABEL_PRO
                     RootObject output = JsonConvert.DeserializeObject<RootObject>(data);
                     string c = output.contenu.listRetoursEnvois[0].docEtiquette.contenu;
                     byte[] pdfAsByte = Convert.FromBase64String(c);
-                    pdfString = output.contenu.listRetoursEnvois[0].noSuivi;
+                    trackingNumber = output.contenu.listRetoursEnvois[0].noSuivi;
                     // The PDF is named after the tracking number and needs the
                     // FRANCE_EXPRESS_LABEL folder to already exist under the current directory.
-                    string path = Environment.CurrentDirectory + "\\FRANCE_EXPRESS_LABEL\\" + pdfString + ".pdf";
+                    string path = Environment.CurrentDirectory + "\\FRANCE_EXPRESS_LABEL\\" + trackingNumber + ".pdf";
                     File.WriteAllBytes(path, pdfAsByte);
 
-                    Printer prnter1 = new Printer();
+                    Printer printer = new Printer();
                     // Switches the system default printer, because the shell "print" verb always
                     // prints to the default printer.
-                    prnter1.SetAsDefault(info.PRINTER);
+                    printer.SetAsDefault(info.PRINTER);
 
                     var process = new System.Diagnostics.Process();
                     process.StartInfo = new System.Diagnostics.ProcessStartInfo()
@@ -215,7 +215,7 @@ namespace SHIPPING_LABEL_PRO
                 }
             }
 
-            return pdfString;
+            return trackingNumber;
 
         }
         /// <summary>

@@ -638,12 +638,12 @@ namespace SHIPPING_LABEL_PRO
             string query = "SELECT commentaire FROM t_commandes_belnolia WHERE ref_commande = '" + EscapeSql(m_RefInProgress) + "' AND commande_items LIKE" + " '%" + EscapeSql(commande_items) + "%'";
             object ret = m_GSM.GetValue(query);
 
-            string queryrrr = "SELECT ID FROM t_produits WHERE Quantite > 0 AND Ref4 = '" + EscapeSql(commande_items) + "'";
-            object retrrr = m_GSM.GetValue(queryrrr);
+            string queryProduct = "SELECT ID FROM t_produits WHERE Quantite > 0 AND Ref4 = '" + EscapeSql(commande_items) + "'";
+            object productId = m_GSM.GetValue(queryProduct);
             CProduct product = null;
-            if (retrrr!=null )
+            if (productId!=null )
             {
-                product = m_GSM.GetProductById(SoltiLib.Tools.ConvToInt(retrrr));
+                product = m_GSM.GetProductById(SoltiLib.Tools.ConvToInt(productId));
                 
                 if ((ret == null || ret.ToString() == "") || (ret.ToString().Contains("STOCK")))
                 {

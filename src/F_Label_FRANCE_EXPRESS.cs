@@ -258,8 +258,8 @@ namespace SHIPPING_LABEL_PRO
         {
             if (CConfig.CustomSLP == CConfig.OEM_SLP.BRIVOTOR)
             {
-                string idOnlyerOrder = comboBoxReference.Text;
-                Specific.CTransporteurAuto info = Specific.GetInfoTransporteurAuto(m_GSM, idOnlyerOrder);
+                string reference = comboBoxReference.Text;
+                Specific.CTransporteurAuto info = Specific.GetInfoTransporteurAuto(m_GSM, reference);
                 if (info != null)
                 {
                     textBoxName.Text = info.nom;

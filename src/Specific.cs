@@ -215,11 +215,11 @@ namespace SHIPPING_LABEL_PRO
         /// </summary>
         private static void OUTPUT_OK(LibGSM m_GSM, string Id)
         {
-            CBelnoliaOrder aur = m_GSM.GetBelnoliaOrder(Tools.ConvToInt(Id));
+            CBelnoliaOrder order = m_GSM.GetBelnoliaOrder(Tools.ConvToInt(Id));
 
-            if (aur.commentaire.Contains("STOCK (Réservé)"))
+            if (order.commentaire.Contains("STOCK (Réservé)"))
             {
-                string mstr = "SELECT ID FROM t_produits WHERE Quantite > 0 AND Ref4 = '" + Sql(aur.commande_items) + "'";
+                string mstr = "SELECT ID FROM t_produits WHERE Quantite > 0 AND Ref4 = '" + Sql(order.commande_items) + "'";
                 object ob = m_GSM.GetValue(mstr, true);
 
                 CProduct prod = null;
@@ -228,7 +228,7 @@ namespace SHIPPING_LABEL_PRO
                     prod = m_GSM.GetProductById(Tools.ConvToInt(ob));
                     // The quantity is negated, so the reserved amount is subtracted from the
                     // product.
-                    m_GSM.Operation(prod, -aur.quantite_reservee, "");
+                    m_GSM.Operation(prod, -order.quantite_reservee, "");
                 }
 
             }

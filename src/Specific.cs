@@ -245,8 +245,7 @@ namespace SHIPPING_LABEL_PRO
             CBelnoliaOrder cOrder = m_GSM.GetBelnoliaOrder(ID);
             if (cOrder != null)
             {
-                CBelnoliaOrder aOrder = cOrder;
-                int feed = m_GSM.InsertOrderDordaLio(aOrder, true);
+                int feed = m_GSM.InsertOrderDordaLio(cOrder, true);
                 if (feed != 0)
                     m_GSM.Error();
 
